@@ -8,8 +8,6 @@ using Android;
 using Android.Content;
 using System;
 using LandaDex.Classes;
-using Android.Nfc;
-using Android.Content.Res;
 using LandaDex.Models;
 
 namespace LandaDex
