@@ -5,136 +5,51 @@ namespace Xamarin.Essentials
     {
         public partial class Attribute
         {
-            public static int alpha;
-            public static int coordinatorLayoutStyle;
-            public static int font;
-            public static int fontProviderAuthority;
-            public static int fontProviderCerts;
-            public static int fontProviderFetchStrategy;
-            public static int fontProviderFetchTimeout;
-            public static int fontProviderPackage;
-            public static int fontProviderQuery;
-            public static int fontStyle;
-            public static int fontVariationSettings;
-            public static int fontWeight;
-            public static int keylines;
-            public static int layout_anchor;
-            public static int layout_anchorGravity;
-            public static int layout_behavior;
-            public static int layout_dodgeInsetEdges;
-            public static int layout_insetEdge;
-            public static int layout_keyline;
-            public static int statusBarBackground;
-            public static int ttcIndex;
+            public static int alpha, coordinatorLayoutStyle, font, fontProviderAuthority, fontProviderCerts,
+                fontProviderFetchStrategy, fontProviderFetchTimeout, fontProviderPackage, fontProviderQuery, fontStyle,
+                fontVariationSettings, fontWeight, keylines, layout_anchor, layout_anchorGravity, layout_behavior,
+                layout_dodgeInsetEdges, layout_insetEdge, layout_keyline, statusBarBackground, ttcIndex;
         }
 
         public partial class Color
         {
-            public static int browser_actions_bg_grey;
-            public static int browser_actions_divider_color;
-            public static int browser_actions_text_color;
-            public static int browser_actions_title_color;
-            public static int notification_action_color_filter;
-            public static int notification_icon_bg_color;
-            public static int ripple_material_light;
-            public static int secondary_text_default_material_light;
+            public static int browser_actions_bg_grey, browser_actions_divider_color, browser_actions_text_color,
+                browser_actions_title_color, notification_action_color_filter, notification_icon_bg_color,
+                ripple_material_light, secondary_text_default_material_light;
         }
 
         public partial class Dimension
         {
-            public static int browser_actions_context_menu_max_width;
-            public static int browser_actions_context_menu_min_padding;
-            public static int compat_button_inset_horizontal_material;
-            public static int compat_button_inset_vertical_material;
-            public static int compat_button_padding_horizontal_material;
-            public static int compat_button_padding_vertical_material;
-            public static int compat_control_corner_material;
-            public static int compat_notification_large_icon_max_height;
-            public static int compat_notification_large_icon_max_width;
-            public static int notification_action_icon_size;
-            public static int notification_action_text_size;
-            public static int notification_big_circle_margin;
-            public static int notification_content_margin_start;
-            public static int notification_large_icon_height;
-            public static int notification_large_icon_width;
-            public static int notification_main_column_padding_top;
-            public static int notification_media_narrow_margin;
-            public static int notification_right_icon_size;
-            public static int notification_right_side_padding_top;
-            public static int notification_small_icon_background_padding;
-            public static int notification_small_icon_size_as_large;
-            public static int notification_subtext_size;
-            public static int notification_top_pad;
-            public static int notification_top_pad_large_text;
+            public static int browser_actions_context_menu_max_width, browser_actions_context_menu_min_padding,
+                compat_button_inset_horizontal_material, compat_button_inset_vertical_material,
+                compat_button_padding_horizontal_material, compat_button_padding_vertical_material,
+                compat_control_corner_material, compat_notification_large_icon_max_height,
+                compat_notification_large_icon_max_width, notification_action_icon_size, notification_action_text_size,
+                notification_big_circle_margin, notification_content_margin_start, notification_large_icon_height,
+                notification_large_icon_width, notification_main_column_padding_top, notification_media_narrow_margin,
+                notification_right_icon_size, notification_right_side_padding_top,
+                notification_small_icon_background_padding, notification_small_icon_size_as_large,
+                notification_subtext_size, notification_top_pad, notification_top_pad_large_text;
         }
 
         public partial class Drawable
         {
-            public static int notification_action_background;
-            public static int notification_bg;
-            public static int notification_bg_low;
-            public static int notification_bg_low_normal;
-            public static int notification_bg_low_pressed;
-            public static int notification_bg_normal;
-            public static int notification_bg_normal_pressed;
-            public static int notification_icon_background;
-            public static int notification_template_icon_bg;
-            public static int notification_template_icon_low_bg;
-            public static int notification_tile_bg;
-            public static int notify_panel_notification_icon_bg;
+            public static int notification_action_background, notification_bg, notification_bg_low,
+                notification_bg_low_normal, notification_bg_low_pressed, notification_bg_normal,
+                notification_bg_normal_pressed, notification_icon_background, notification_template_icon_bg,
+                notification_template_icon_low_bg, notification_tile_bg, notify_panel_notification_icon_bg;
         }
 
         public partial class Id
         {
-            public static int action_container;
-            public static int action_divider;
-            public static int action_image;
-            public static int action_text;
-            public static int actions;
-            public static int all;
-            public static int async;
-            public static int blocking;
-            public static int bottom;
-            public static int browser_actions_header_text;
-            public static int browser_actions_menu_item_icon;
-            public static int browser_actions_menu_item_text;
-            public static int browser_actions_menu_items;
-            public static int browser_actions_menu_view;
-            public static int center;
-            public static int center_horizontal;
-            public static int center_vertical;
-            public static int chronometer;
-            public static int clip_horizontal;
-            public static int clip_vertical;
-            public static int end;
-            public static int fill;
-            public static int fill_horizontal;
-            public static int fill_vertical;
-            public static int forever;
-            public static int icon;
-            public static int icon_group;
-            public static int info;
-            public static int italic;
-            public static int left;
-            public static int line1;
-            public static int line3;
-            public static int none;
-            public static int normal;
-            public static int notification_background;
-            public static int notification_main_column;
-            public static int notification_main_column_container;
-            public static int right;
-            public static int right_icon;
-            public static int right_side;
-            public static int start;
-            public static int tag_transition_group;
-            public static int tag_unhandled_key_event_manager;
-            public static int tag_unhandled_key_listeners;
-            public static int text;
-            public static int text2;
-            public static int time;
-            public static int title;
-            public static int top;
+            public static int action_container, action_divider, action_image, action_text, actions, all, async, blocking,
+                bottom, browser_actions_header_text, browser_actions_menu_item_icon, browser_actions_menu_item_text,
+                browser_actions_menu_items, browser_actions_menu_view, center, center_horizontal, center_vertical,
+                chronometer, clip_horizontal, clip_vertical, end, fill, fill_horizontal, fill_vertical, forever, icon,
+                icon_group, info, italic, left, line1, line3, none, normal, notification_background,
+                notification_main_column, notification_main_column_container, right, right_icon, right_side, start,
+                tag_transition_group, tag_unhandled_key_event_manager, tag_unhandled_key_listeners, text, text2, time,
+                title, top;
         }
 
         public partial class Integer
@@ -144,14 +59,9 @@ namespace Xamarin.Essentials
 
         public partial class Layout
         {
-            public static int browser_actions_context_menu_page;
-            public static int browser_actions_context_menu_row;
-            public static int notification_action;
-            public static int notification_action_tombstone;
-            public static int notification_template_custom_big;
-            public static int notification_template_icon_group;
-            public static int notification_template_part_chronometer;
-            public static int notification_template_part_time;
+            public static int browser_actions_context_menu_page, browser_actions_context_menu_row, notification_action,
+                notification_action_tombstone, notification_template_custom_big, notification_template_icon_group,
+                notification_template_part_chronometer, notification_template_part_time;
         }
 
         public partial class String
@@ -161,67 +71,41 @@ namespace Xamarin.Essentials
 
         public partial class Style
         {
-            public static int TextAppearance_Compat_Notification;
-            public static int TextAppearance_Compat_Notification_Info;
-            public static int TextAppearance_Compat_Notification_Line2;
-            public static int TextAppearance_Compat_Notification_Time;
-            public static int TextAppearance_Compat_Notification_Title;
-            public static int Widget_Compat_NotificationActionContainer;
-            public static int Widget_Compat_NotificationActionText;
-            public static int Widget_Support_CoordinatorLayout;
+            public static int TextAppearance_Compat_Notification, TextAppearance_Compat_Notification_Info,
+                TextAppearance_Compat_Notification_Line2, TextAppearance_Compat_Notification_Time,
+                TextAppearance_Compat_Notification_Title, Widget_Compat_NotificationActionContainer,
+                Widget_Compat_NotificationActionText, Widget_Support_CoordinatorLayout;
         }
 
         public partial class Styleable
         {
             public static int[] ColorStateListItem;
-            public static int ColorStateListItem_alpha;
-            public static int ColorStateListItem_android_alpha;
-            public static int ColorStateListItem_android_color;
+            public static int ColorStateListItem_alpha, ColorStateListItem_android_alpha,
+                ColorStateListItem_android_color;
             public static int[] CoordinatorLayout;
-            public static int CoordinatorLayout_keylines;
-            public static int CoordinatorLayout_statusBarBackground;
+            public static int CoordinatorLayout_keylines, CoordinatorLayout_statusBarBackground;
             public static int[] CoordinatorLayout_Layout;
-            public static int CoordinatorLayout_Layout_android_layout_gravity;
-            public static int CoordinatorLayout_Layout_layout_anchor;
-            public static int CoordinatorLayout_Layout_layout_anchorGravity;
-            public static int CoordinatorLayout_Layout_layout_behavior;
-            public static int CoordinatorLayout_Layout_layout_dodgeInsetEdges;
-            public static int CoordinatorLayout_Layout_layout_insetEdge;
-            public static int CoordinatorLayout_Layout_layout_keyline;
+            public static int CoordinatorLayout_Layout_android_layout_gravity, CoordinatorLayout_Layout_layout_anchor,
+                CoordinatorLayout_Layout_layout_anchorGravity, CoordinatorLayout_Layout_layout_behavior,
+                CoordinatorLayout_Layout_layout_dodgeInsetEdges, CoordinatorLayout_Layout_layout_insetEdge,
+                CoordinatorLayout_Layout_layout_keyline;
             public static int[] FontFamily;
-            public static int FontFamily_fontProviderAuthority;
-            public static int FontFamily_fontProviderCerts;
-            public static int FontFamily_fontProviderFetchStrategy;
-            public static int FontFamily_fontProviderFetchTimeout;
-            public static int FontFamily_fontProviderPackage;
-            public static int FontFamily_fontProviderQuery;
+            public static int FontFamily_fontProviderAuthority, FontFamily_fontProviderCerts,
+                FontFamily_fontProviderFetchStrategy, FontFamily_fontProviderFetchTimeout,
+                FontFamily_fontProviderPackage, FontFamily_fontProviderQuery;
             public static int[] FontFamilyFont;
-            public static int FontFamilyFont_android_font;
-            public static int FontFamilyFont_android_fontStyle;
-            public static int FontFamilyFont_android_fontVariationSettings;
-            public static int FontFamilyFont_android_fontWeight;
-            public static int FontFamilyFont_android_ttcIndex;
-            public static int FontFamilyFont_font;
-            public static int FontFamilyFont_fontStyle;
-            public static int FontFamilyFont_fontVariationSettings;
-            public static int FontFamilyFont_fontWeight;
-            public static int FontFamilyFont_ttcIndex;
+            public static int FontFamilyFont_android_font, FontFamilyFont_android_fontStyle,
+                FontFamilyFont_android_fontVariationSettings, FontFamilyFont_android_fontWeight,
+                FontFamilyFont_android_ttcIndex, FontFamilyFont_font, FontFamilyFont_fontStyle,
+                FontFamilyFont_fontVariationSettings, FontFamilyFont_fontWeight, FontFamilyFont_ttcIndex;
             public static int[] GradientColor;
-            public static int GradientColor_android_centerColor;
-            public static int GradientColor_android_centerX;
-            public static int GradientColor_android_centerY;
-            public static int GradientColor_android_endColor;
-            public static int GradientColor_android_endX;
-            public static int GradientColor_android_endY;
-            public static int GradientColor_android_gradientRadius;
-            public static int GradientColor_android_startColor;
-            public static int GradientColor_android_startX;
-            public static int GradientColor_android_startY;
-            public static int GradientColor_android_tileMode;
-            public static int GradientColor_android_type;
+            public static int GradientColor_android_centerColor, GradientColor_android_centerX,
+                GradientColor_android_centerY, GradientColor_android_endColor, GradientColor_android_endX,
+                GradientColor_android_endY, GradientColor_android_gradientRadius, GradientColor_android_startColor,
+                GradientColor_android_startX, GradientColor_android_startY, GradientColor_android_tileMode,
+                GradientColor_android_type;
             public static int[] GradientColorItem;
-            public static int GradientColorItem_android_color;
-            public static int GradientColorItem_android_offset;
+            public static int GradientColorItem_android_color, GradientColorItem_android_offset;
         }
 
         public partial class Xml

@@ -5,16 +5,9 @@ namespace Spotlight
     {
         public partial class Animation
         {
-            public static int abc_fade_in;
-            public static int abc_fade_out;
-            public static int abc_grow_fade_in_from_bottom;
-            public static int abc_popup_enter;
-            public static int abc_popup_exit;
-            public static int abc_shrink_fade_out_from_bottom;
-            public static int abc_slide_in_bottom;
-            public static int abc_slide_in_top;
-            public static int abc_slide_out_bottom;
-            public static int abc_slide_out_top;
+            public static int abc_fade_in, abc_fade_out, abc_grow_fade_in_from_bottom, abc_popup_enter, abc_popup_exit,
+                abc_shrink_fade_out_from_bottom, abc_slide_in_bottom, abc_slide_in_top, abc_slide_out_bottom,
+                abc_slide_out_top;
         }
 
         public partial class Animator
@@ -24,1543 +17,597 @@ namespace Spotlight
 
         public partial class Attribute
         {
-            public static int actionBarDivider;
-            public static int actionBarItemBackground;
-            public static int actionBarPopupTheme;
-            public static int actionBarSize;
-            public static int actionBarSplitStyle;
-            public static int actionBarStyle;
-            public static int actionBarTabBarStyle;
-            public static int actionBarTabStyle;
-            public static int actionBarTabTextStyle;
-            public static int actionBarTheme;
-            public static int actionBarWidgetTheme;
-            public static int actionButtonStyle;
-            public static int actionDropDownStyle;
-            public static int actionLayout;
-            public static int actionMenuTextAppearance;
-            public static int actionMenuTextColor;
-            public static int actionModeBackground;
-            public static int actionModeCloseButtonStyle;
-            public static int actionModeCloseDrawable;
-            public static int actionModeCopyDrawable;
-            public static int actionModeCutDrawable;
-            public static int actionModeFindDrawable;
-            public static int actionModePasteDrawable;
-            public static int actionModePopupWindowStyle;
-            public static int actionModeSelectAllDrawable;
-            public static int actionModeShareDrawable;
-            public static int actionModeSplitBackground;
-            public static int actionModeStyle;
-            public static int actionModeWebSearchDrawable;
-            public static int actionOverflowButtonStyle;
-            public static int actionOverflowMenuStyle;
-            public static int actionProviderClass;
-            public static int actionViewClass;
-            public static int activityChooserViewStyle;
-            public static int alertDialogButtonGroupStyle;
-            public static int alertDialogCenterButtons;
-            public static int alertDialogStyle;
-            public static int alertDialogTheme;
-            public static int allowStacking;
-            public static int alpha;
-            public static int alphabeticModifiers;
-            public static int arrowHeadLength;
-            public static int arrowShaftLength;
-            public static int autoCompleteTextViewStyle;
-            public static int autoSizeMaxTextSize;
-            public static int autoSizeMinTextSize;
-            public static int autoSizePresetSizes;
-            public static int autoSizeStepGranularity;
-            public static int autoSizeTextType;
-            public static int background;
-            public static int backgroundSplit;
-            public static int backgroundStacked;
-            public static int backgroundTint;
-            public static int backgroundTintMode;
-            public static int barLength;
-            public static int borderlessButtonStyle;
-            public static int buttonBarButtonStyle;
-            public static int buttonBarNegativeButtonStyle;
-            public static int buttonBarNeutralButtonStyle;
-            public static int buttonBarPositiveButtonStyle;
-            public static int buttonBarStyle;
-            public static int buttonGravity;
-            public static int buttonPanelSideLayout;
-            public static int buttonStyle;
-            public static int buttonStyleSmall;
-            public static int buttonTint;
-            public static int buttonTintMode;
-            public static int checkboxStyle;
-            public static int checkedTextViewStyle;
-            public static int closeIcon;
-            public static int closeItemLayout;
-            public static int collapseContentDescription;
-            public static int collapseIcon;
-            public static int color;
-            public static int colorAccent;
-            public static int colorBackgroundFloating;
-            public static int colorButtonNormal;
-            public static int colorControlActivated;
-            public static int colorControlHighlight;
-            public static int colorControlNormal;
-            public static int colorError;
-            public static int colorPrimary;
-            public static int colorPrimaryDark;
-            public static int colorSwitchThumbNormal;
-            public static int commitIcon;
-            public static int contentDescription;
-            public static int contentInsetEnd;
-            public static int contentInsetEndWithActions;
-            public static int contentInsetLeft;
-            public static int contentInsetRight;
-            public static int contentInsetStart;
-            public static int contentInsetStartWithNavigation;
-            public static int controlBackground;
-            public static int customNavigationLayout;
-            public static int defaultQueryHint;
-            public static int dialogPreferredPadding;
-            public static int dialogTheme;
-            public static int displayOptions;
-            public static int divider;
-            public static int dividerHorizontal;
-            public static int dividerPadding;
-            public static int dividerVertical;
-            public static int drawableSize;
-            public static int drawerArrowStyle;
-            public static int dropDownListViewStyle;
-            public static int dropdownListPreferredItemHeight;
-            public static int editTextBackground;
-            public static int editTextColor;
-            public static int editTextStyle;
-            public static int elevation;
-            public static int expandActivityOverflowButtonDrawable;
-            public static int font;
-            public static int fontFamily;
-            public static int fontProviderAuthority;
-            public static int fontProviderCerts;
-            public static int fontProviderFetchStrategy;
-            public static int fontProviderFetchTimeout;
-            public static int fontProviderPackage;
-            public static int fontProviderQuery;
-            public static int fontStyle;
-            public static int fontWeight;
-            public static int gapBetweenBars;
-            public static int goIcon;
-            public static int height;
-            public static int hideOnContentScroll;
-            public static int homeAsUpIndicator;
-            public static int homeLayout;
-            public static int icon;
-            public static int iconTint;
-            public static int iconTintMode;
-            public static int iconifiedByDefault;
-            public static int imageButtonStyle;
-            public static int indeterminateProgressStyle;
-            public static int initialActivityCount;
-            public static int isLightTheme;
-            public static int itemPadding;
-            public static int layout;
-            public static int listChoiceBackgroundIndicator;
-            public static int listDividerAlertDialog;
-            public static int listItemLayout;
-            public static int listLayout;
-            public static int listMenuViewStyle;
-            public static int listPopupWindowStyle;
-            public static int listPreferredItemHeight;
-            public static int listPreferredItemHeightLarge;
-            public static int listPreferredItemHeightSmall;
-            public static int listPreferredItemPaddingLeft;
-            public static int listPreferredItemPaddingRight;
-            public static int logo;
-            public static int logoDescription;
-            public static int maxButtonHeight;
-            public static int measureWithLargestChild;
-            public static int multiChoiceItemLayout;
-            public static int navigationContentDescription;
-            public static int navigationIcon;
-            public static int navigationMode;
-            public static int numericModifiers;
-            public static int overlapAnchor;
-            public static int paddingBottomNoButtons;
-            public static int paddingEnd;
-            public static int paddingStart;
-            public static int paddingTopNoTitle;
-            public static int panelBackground;
-            public static int panelMenuListTheme;
-            public static int panelMenuListWidth;
-            public static int popupMenuStyle;
-            public static int popupTheme;
-            public static int popupWindowStyle;
-            public static int preserveIconSpacing;
-            public static int progressBarPadding;
-            public static int progressBarStyle;
-            public static int queryBackground;
-            public static int queryHint;
-            public static int radioButtonStyle;
-            public static int ratingBarStyle;
-            public static int ratingBarStyleIndicator;
-            public static int ratingBarStyleSmall;
-            public static int searchHintIcon;
-            public static int searchIcon;
-            public static int searchViewStyle;
-            public static int seekBarStyle;
-            public static int selectableItemBackground;
-            public static int selectableItemBackgroundBorderless;
-            public static int showAsAction;
-            public static int showDividers;
-            public static int showText;
-            public static int showTitle;
-            public static int singleChoiceItemLayout;
-            public static int spinBars;
-            public static int spinnerDropDownItemStyle;
-            public static int spinnerStyle;
-            public static int splitTrack;
-            public static int srcCompat;
-            public static int state_above_anchor;
-            public static int subMenuArrow;
-            public static int submitBackground;
-            public static int subtitle;
-            public static int subtitleTextAppearance;
-            public static int subtitleTextColor;
-            public static int subtitleTextStyle;
-            public static int suggestionRowLayout;
-            public static int switchMinWidth;
-            public static int switchPadding;
-            public static int switchStyle;
-            public static int switchTextAppearance;
-            public static int textAllCaps;
-            public static int textAppearanceLargePopupMenu;
-            public static int textAppearanceListItem;
-            public static int textAppearanceListItemSecondary;
-            public static int textAppearanceListItemSmall;
-            public static int textAppearancePopupMenuHeader;
-            public static int textAppearanceSearchResultSubtitle;
-            public static int textAppearanceSearchResultTitle;
-            public static int textAppearanceSmallPopupMenu;
-            public static int textColorAlertDialogListItem;
-            public static int textColorSearchUrl;
-            public static int theme;
-            public static int thickness;
-            public static int thumbTextPadding;
-            public static int thumbTint;
-            public static int thumbTintMode;
-            public static int tickMark;
-            public static int tickMarkTint;
-            public static int tickMarkTintMode;
-            public static int tint;
-            public static int tintMode;
-            public static int title;
-            public static int titleMargin;
-            public static int titleMarginBottom;
-            public static int titleMarginEnd;
-            public static int titleMarginStart;
-            public static int titleMarginTop;
-            public static int titleMargins;
-            public static int titleTextAppearance;
-            public static int titleTextColor;
-            public static int titleTextStyle;
-            public static int toolbarNavigationButtonStyle;
-            public static int toolbarStyle;
-            public static int tooltipForegroundColor;
-            public static int tooltipFrameBackground;
-            public static int tooltipText;
-            public static int track;
-            public static int trackTint;
-            public static int trackTintMode;
-            public static int voiceIcon;
-            public static int windowActionBar;
-            public static int windowActionBarOverlay;
-            public static int windowActionModeOverlay;
-            public static int windowFixedHeightMajor;
-            public static int windowFixedHeightMinor;
-            public static int windowFixedWidthMajor;
-            public static int windowFixedWidthMinor;
-            public static int windowMinWidthMajor;
-            public static int windowMinWidthMinor;
-            public static int windowNoTitle;
+            public static int actionBarDivider, actionBarItemBackground, actionBarPopupTheme, actionBarSize,
+                actionBarSplitStyle, actionBarStyle, actionBarTabBarStyle, actionBarTabStyle, actionBarTabTextStyle,
+                actionBarTheme, actionBarWidgetTheme, actionButtonStyle, actionDropDownStyle, actionLayout,
+                actionMenuTextAppearance, actionMenuTextColor, actionModeBackground, actionModeCloseButtonStyle,
+                actionModeCloseDrawable, actionModeCopyDrawable, actionModeCutDrawable, actionModeFindDrawable,
+                actionModePasteDrawable, actionModePopupWindowStyle, actionModeSelectAllDrawable,
+                actionModeShareDrawable, actionModeSplitBackground, actionModeStyle, actionModeWebSearchDrawable,
+                actionOverflowButtonStyle, actionOverflowMenuStyle, actionProviderClass, actionViewClass,
+                activityChooserViewStyle, alertDialogButtonGroupStyle, alertDialogCenterButtons, alertDialogStyle,
+                alertDialogTheme, allowStacking, alpha, alphabeticModifiers, arrowHeadLength, arrowShaftLength,
+                autoCompleteTextViewStyle, autoSizeMaxTextSize, autoSizeMinTextSize, autoSizePresetSizes,
+                autoSizeStepGranularity, autoSizeTextType, background, backgroundSplit, backgroundStacked,
+                backgroundTint, backgroundTintMode, barLength, borderlessButtonStyle, buttonBarButtonStyle,
+                buttonBarNegativeButtonStyle, buttonBarNeutralButtonStyle, buttonBarPositiveButtonStyle, buttonBarStyle,
+                buttonGravity, buttonPanelSideLayout, buttonStyle, buttonStyleSmall, buttonTint, buttonTintMode,
+                checkboxStyle, checkedTextViewStyle, closeIcon, closeItemLayout, collapseContentDescription,
+                collapseIcon, color, colorAccent, colorBackgroundFloating, colorButtonNormal, colorControlActivated,
+                colorControlHighlight, colorControlNormal, colorError, colorPrimary, colorPrimaryDark,
+                colorSwitchThumbNormal, commitIcon, contentDescription, contentInsetEnd, contentInsetEndWithActions,
+                contentInsetLeft, contentInsetRight, contentInsetStart, contentInsetStartWithNavigation,
+                controlBackground, customNavigationLayout, defaultQueryHint, dialogPreferredPadding, dialogTheme,
+                displayOptions, divider, dividerHorizontal, dividerPadding, dividerVertical, drawableSize,
+                drawerArrowStyle, dropDownListViewStyle, dropdownListPreferredItemHeight, editTextBackground,
+                editTextColor, editTextStyle, elevation, expandActivityOverflowButtonDrawable, font, fontFamily,
+                fontProviderAuthority, fontProviderCerts, fontProviderFetchStrategy, fontProviderFetchTimeout,
+                fontProviderPackage, fontProviderQuery, fontStyle, fontWeight, gapBetweenBars, goIcon, height,
+                hideOnContentScroll, homeAsUpIndicator, homeLayout, icon, iconTint, iconTintMode, iconifiedByDefault,
+                imageButtonStyle, indeterminateProgressStyle, initialActivityCount, isLightTheme, itemPadding, layout,
+                listChoiceBackgroundIndicator, listDividerAlertDialog, listItemLayout, listLayout, listMenuViewStyle,
+                listPopupWindowStyle, listPreferredItemHeight, listPreferredItemHeightLarge,
+                listPreferredItemHeightSmall, listPreferredItemPaddingLeft, listPreferredItemPaddingRight, logo,
+                logoDescription, maxButtonHeight, measureWithLargestChild, multiChoiceItemLayout,
+                navigationContentDescription, navigationIcon, navigationMode, numericModifiers, overlapAnchor,
+                paddingBottomNoButtons, paddingEnd, paddingStart, paddingTopNoTitle, panelBackground, panelMenuListTheme,
+                panelMenuListWidth, popupMenuStyle, popupTheme, popupWindowStyle, preserveIconSpacing,
+                progressBarPadding, progressBarStyle, queryBackground, queryHint, radioButtonStyle, ratingBarStyle,
+                ratingBarStyleIndicator, ratingBarStyleSmall, searchHintIcon, searchIcon, searchViewStyle, seekBarStyle,
+                selectableItemBackground, selectableItemBackgroundBorderless, showAsAction, showDividers, showText,
+                showTitle, singleChoiceItemLayout, spinBars, spinnerDropDownItemStyle, spinnerStyle, splitTrack,
+                srcCompat, state_above_anchor, subMenuArrow, submitBackground, subtitle, subtitleTextAppearance,
+                subtitleTextColor, subtitleTextStyle, suggestionRowLayout, switchMinWidth, switchPadding, switchStyle,
+                switchTextAppearance, textAllCaps, textAppearanceLargePopupMenu, textAppearanceListItem,
+                textAppearanceListItemSecondary, textAppearanceListItemSmall, textAppearancePopupMenuHeader,
+                textAppearanceSearchResultSubtitle, textAppearanceSearchResultTitle, textAppearanceSmallPopupMenu,
+                textColorAlertDialogListItem, textColorSearchUrl, theme, thickness, thumbTextPadding, thumbTint,
+                thumbTintMode, tickMark, tickMarkTint, tickMarkTintMode, tint, tintMode, title, titleMargin,
+                titleMarginBottom, titleMarginEnd, titleMarginStart, titleMarginTop, titleMargins, titleTextAppearance,
+                titleTextColor, titleTextStyle, toolbarNavigationButtonStyle, toolbarStyle, tooltipForegroundColor,
+                tooltipFrameBackground, tooltipText, track, trackTint, trackTintMode, voiceIcon, windowActionBar,
+                windowActionBarOverlay, windowActionModeOverlay, windowFixedHeightMajor, windowFixedHeightMinor,
+                windowFixedWidthMajor, windowFixedWidthMinor, windowMinWidthMajor, windowMinWidthMinor, windowNoTitle;
         }
 
         public partial class Boolean
         {
-            public static int abc_action_bar_embed_tabs;
-            public static int abc_allow_stacked_button_bar;
-            public static int abc_config_actionMenuItemAllCaps;
+            public static int abc_action_bar_embed_tabs, abc_allow_stacked_button_bar, abc_config_actionMenuItemAllCaps;
         }
 
         public partial class Color
         {
-            public static int abc_background_cache_hint_selector_material_dark;
-            public static int abc_background_cache_hint_selector_material_light;
-            public static int abc_btn_colored_borderless_text_material;
-            public static int abc_btn_colored_text_material;
-            public static int abc_color_highlight_material;
-            public static int abc_hint_foreground_material_dark;
-            public static int abc_hint_foreground_material_light;
-            public static int abc_input_method_navigation_guard;
-            public static int abc_primary_text_disable_only_material_dark;
-            public static int abc_primary_text_disable_only_material_light;
-            public static int abc_primary_text_material_dark;
-            public static int abc_primary_text_material_light;
-            public static int abc_search_url_text;
-            public static int abc_search_url_text_normal;
-            public static int abc_search_url_text_pressed;
-            public static int abc_search_url_text_selected;
-            public static int abc_secondary_text_material_dark;
-            public static int abc_secondary_text_material_light;
-            public static int abc_tint_btn_checkable;
-            public static int abc_tint_default;
-            public static int abc_tint_edittext;
-            public static int abc_tint_seek_thumb;
-            public static int abc_tint_spinner;
-            public static int abc_tint_switch_track;
-            public static int accent_material_dark;
-            public static int accent_material_light;
-            public static int background_floating_material_dark;
-            public static int background_floating_material_light;
-            public static int background_material_dark;
-            public static int background_material_light;
-            public static int bright_foreground_disabled_material_dark;
-            public static int bright_foreground_disabled_material_light;
-            public static int bright_foreground_inverse_material_dark;
-            public static int bright_foreground_inverse_material_light;
-            public static int bright_foreground_material_dark;
-            public static int bright_foreground_material_light;
-            public static int button_material_dark;
-            public static int button_material_light;
-            public static int dim_foreground_disabled_material_dark;
-            public static int dim_foreground_disabled_material_light;
-            public static int dim_foreground_material_dark;
-            public static int dim_foreground_material_light;
-            public static int foreground_material_dark;
-            public static int foreground_material_light;
-            public static int highlighted_text_material_dark;
-            public static int highlighted_text_material_light;
-            public static int material_blue_grey_800;
-            public static int material_blue_grey_900;
-            public static int material_blue_grey_950;
-            public static int material_deep_teal_200;
-            public static int material_deep_teal_500;
-            public static int material_grey_100;
-            public static int material_grey_300;
-            public static int material_grey_50;
-            public static int material_grey_600;
-            public static int material_grey_800;
-            public static int material_grey_850;
-            public static int material_grey_900;
-            public static int notification_action_color_filter;
-            public static int notification_icon_bg_color;
-            public static int notification_material_background_media_default_color;
-            public static int primary_dark_material_dark;
-            public static int primary_dark_material_light;
-            public static int primary_material_dark;
-            public static int primary_material_light;
-            public static int primary_text_default_material_dark;
-            public static int primary_text_default_material_light;
-            public static int primary_text_disabled_material_dark;
-            public static int primary_text_disabled_material_light;
-            public static int ripple_material_dark;
-            public static int ripple_material_light;
-            public static int secondary_text_default_material_dark;
-            public static int secondary_text_default_material_light;
-            public static int secondary_text_disabled_material_dark;
-            public static int secondary_text_disabled_material_light;
-            public static int switch_thumb_disabled_material_dark;
-            public static int switch_thumb_disabled_material_light;
-            public static int switch_thumb_material_dark;
-            public static int switch_thumb_material_light;
-            public static int switch_thumb_normal_material_dark;
-            public static int switch_thumb_normal_material_light;
-            public static int tooltip_background_dark;
-            public static int tooltip_background_light;
+            public static int abc_background_cache_hint_selector_material_dark,
+                abc_background_cache_hint_selector_material_light, abc_btn_colored_borderless_text_material,
+                abc_btn_colored_text_material, abc_color_highlight_material, abc_hint_foreground_material_dark,
+                abc_hint_foreground_material_light, abc_input_method_navigation_guard,
+                abc_primary_text_disable_only_material_dark, abc_primary_text_disable_only_material_light,
+                abc_primary_text_material_dark, abc_primary_text_material_light, abc_search_url_text,
+                abc_search_url_text_normal, abc_search_url_text_pressed, abc_search_url_text_selected,
+                abc_secondary_text_material_dark, abc_secondary_text_material_light, abc_tint_btn_checkable,
+                abc_tint_default, abc_tint_edittext, abc_tint_seek_thumb, abc_tint_spinner, abc_tint_switch_track,
+                accent_material_dark, accent_material_light, background_floating_material_dark,
+                background_floating_material_light, background_material_dark, background_material_light,
+                bright_foreground_disabled_material_dark, bright_foreground_disabled_material_light,
+                bright_foreground_inverse_material_dark, bright_foreground_inverse_material_light,
+                bright_foreground_material_dark, bright_foreground_material_light, button_material_dark,
+                button_material_light, dim_foreground_disabled_material_dark, dim_foreground_disabled_material_light,
+                dim_foreground_material_dark, dim_foreground_material_light, foreground_material_dark,
+                foreground_material_light, highlighted_text_material_dark, highlighted_text_material_light,
+                material_blue_grey_800, material_blue_grey_900, material_blue_grey_950, material_deep_teal_200,
+                material_deep_teal_500, material_grey_100, material_grey_300, material_grey_50, material_grey_600,
+                material_grey_800, material_grey_850, material_grey_900, notification_action_color_filter,
+                notification_icon_bg_color, notification_material_background_media_default_color,
+                primary_dark_material_dark, primary_dark_material_light, primary_material_dark, primary_material_light,
+                primary_text_default_material_dark, primary_text_default_material_light,
+                primary_text_disabled_material_dark, primary_text_disabled_material_light, ripple_material_dark,
+                ripple_material_light, secondary_text_default_material_dark, secondary_text_default_material_light,
+                secondary_text_disabled_material_dark, secondary_text_disabled_material_light,
+                switch_thumb_disabled_material_dark, switch_thumb_disabled_material_light, switch_thumb_material_dark,
+                switch_thumb_material_light, switch_thumb_normal_material_dark, switch_thumb_normal_material_light,
+                tooltip_background_dark, tooltip_background_light;
         }
 
         public partial class Dimension
         {
-            public static int abc_action_bar_content_inset_material;
-            public static int abc_action_bar_content_inset_with_nav;
-            public static int abc_action_bar_default_height_material;
-            public static int abc_action_bar_default_padding_end_material;
-            public static int abc_action_bar_default_padding_start_material;
-            public static int abc_action_bar_elevation_material;
-            public static int abc_action_bar_icon_vertical_padding_material;
-            public static int abc_action_bar_overflow_padding_end_material;
-            public static int abc_action_bar_overflow_padding_start_material;
-            public static int abc_action_bar_stacked_max_height;
-            public static int abc_action_bar_stacked_tab_max_width;
-            public static int abc_action_bar_subtitle_bottom_margin_material;
-            public static int abc_action_bar_subtitle_top_margin_material;
-            public static int abc_action_button_min_height_material;
-            public static int abc_action_button_min_width_material;
-            public static int abc_action_button_min_width_overflow_material;
-            public static int abc_alert_dialog_button_bar_height;
-            public static int abc_button_inset_horizontal_material;
-            public static int abc_button_inset_vertical_material;
-            public static int abc_button_padding_horizontal_material;
-            public static int abc_button_padding_vertical_material;
-            public static int abc_cascading_menus_min_smallest_width;
-            public static int abc_config_prefDialogWidth;
-            public static int abc_control_corner_material;
-            public static int abc_control_inset_material;
-            public static int abc_control_padding_material;
-            public static int abc_dialog_fixed_height_major;
-            public static int abc_dialog_fixed_height_minor;
-            public static int abc_dialog_fixed_width_major;
-            public static int abc_dialog_fixed_width_minor;
-            public static int abc_dialog_list_padding_bottom_no_buttons;
-            public static int abc_dialog_list_padding_top_no_title;
-            public static int abc_dialog_min_width_major;
-            public static int abc_dialog_min_width_minor;
-            public static int abc_dialog_padding_material;
-            public static int abc_dialog_padding_top_material;
-            public static int abc_dialog_title_divider_material;
-            public static int abc_disabled_alpha_material_dark;
-            public static int abc_disabled_alpha_material_light;
-            public static int abc_dropdownitem_icon_width;
-            public static int abc_dropdownitem_text_padding_left;
-            public static int abc_dropdownitem_text_padding_right;
-            public static int abc_edit_text_inset_bottom_material;
-            public static int abc_edit_text_inset_horizontal_material;
-            public static int abc_edit_text_inset_top_material;
-            public static int abc_floating_window_z;
-            public static int abc_list_item_padding_horizontal_material;
-            public static int abc_panel_menu_list_width;
-            public static int abc_progress_bar_height_material;
-            public static int abc_search_view_preferred_height;
-            public static int abc_search_view_preferred_width;
-            public static int abc_seekbar_track_background_height_material;
-            public static int abc_seekbar_track_progress_height_material;
-            public static int abc_select_dialog_padding_start_material;
-            public static int abc_switch_padding;
-            public static int abc_text_size_body_1_material;
-            public static int abc_text_size_body_2_material;
-            public static int abc_text_size_button_material;
-            public static int abc_text_size_caption_material;
-            public static int abc_text_size_display_1_material;
-            public static int abc_text_size_display_2_material;
-            public static int abc_text_size_display_3_material;
-            public static int abc_text_size_display_4_material;
-            public static int abc_text_size_headline_material;
-            public static int abc_text_size_large_material;
-            public static int abc_text_size_medium_material;
-            public static int abc_text_size_menu_header_material;
-            public static int abc_text_size_menu_material;
-            public static int abc_text_size_small_material;
-            public static int abc_text_size_subhead_material;
-            public static int abc_text_size_subtitle_material_toolbar;
-            public static int abc_text_size_title_material;
-            public static int abc_text_size_title_material_toolbar;
-            public static int compat_button_inset_horizontal_material;
-            public static int compat_button_inset_vertical_material;
-            public static int compat_button_padding_horizontal_material;
-            public static int compat_button_padding_vertical_material;
-            public static int compat_control_corner_material;
-            public static int disabled_alpha_material_dark;
-            public static int disabled_alpha_material_light;
-            public static int highlight_alpha_material_colored;
-            public static int highlight_alpha_material_dark;
-            public static int highlight_alpha_material_light;
-            public static int hint_alpha_material_dark;
-            public static int hint_alpha_material_light;
-            public static int hint_pressed_alpha_material_dark;
-            public static int hint_pressed_alpha_material_light;
-            public static int notification_action_icon_size;
-            public static int notification_action_text_size;
-            public static int notification_big_circle_margin;
-            public static int notification_content_margin_start;
-            public static int notification_large_icon_height;
-            public static int notification_large_icon_width;
-            public static int notification_main_column_padding_top;
-            public static int notification_media_narrow_margin;
-            public static int notification_right_icon_size;
-            public static int notification_right_side_padding_top;
-            public static int notification_small_icon_background_padding;
-            public static int notification_small_icon_size_as_large;
-            public static int notification_subtext_size;
-            public static int notification_top_pad;
-            public static int notification_top_pad_large_text;
-            public static int tooltip_corner_radius;
-            public static int tooltip_horizontal_padding;
-            public static int tooltip_margin;
-            public static int tooltip_precise_anchor_extra_offset;
-            public static int tooltip_precise_anchor_threshold;
-            public static int tooltip_vertical_padding;
-            public static int tooltip_y_offset_non_touch;
-            public static int tooltip_y_offset_touch;
+            public static int abc_action_bar_content_inset_material, abc_action_bar_content_inset_with_nav,
+                abc_action_bar_default_height_material, abc_action_bar_default_padding_end_material,
+                abc_action_bar_default_padding_start_material, abc_action_bar_elevation_material,
+                abc_action_bar_icon_vertical_padding_material, abc_action_bar_overflow_padding_end_material,
+                abc_action_bar_overflow_padding_start_material, abc_action_bar_stacked_max_height,
+                abc_action_bar_stacked_tab_max_width, abc_action_bar_subtitle_bottom_margin_material,
+                abc_action_bar_subtitle_top_margin_material, abc_action_button_min_height_material,
+                abc_action_button_min_width_material, abc_action_button_min_width_overflow_material,
+                abc_alert_dialog_button_bar_height, abc_button_inset_horizontal_material,
+                abc_button_inset_vertical_material, abc_button_padding_horizontal_material,
+                abc_button_padding_vertical_material, abc_cascading_menus_min_smallest_width, abc_config_prefDialogWidth,
+                abc_control_corner_material, abc_control_inset_material, abc_control_padding_material,
+                abc_dialog_fixed_height_major, abc_dialog_fixed_height_minor, abc_dialog_fixed_width_major,
+                abc_dialog_fixed_width_minor, abc_dialog_list_padding_bottom_no_buttons,
+                abc_dialog_list_padding_top_no_title, abc_dialog_min_width_major, abc_dialog_min_width_minor,
+                abc_dialog_padding_material, abc_dialog_padding_top_material, abc_dialog_title_divider_material,
+                abc_disabled_alpha_material_dark, abc_disabled_alpha_material_light, abc_dropdownitem_icon_width,
+                abc_dropdownitem_text_padding_left, abc_dropdownitem_text_padding_right,
+                abc_edit_text_inset_bottom_material, abc_edit_text_inset_horizontal_material,
+                abc_edit_text_inset_top_material, abc_floating_window_z, abc_list_item_padding_horizontal_material,
+                abc_panel_menu_list_width, abc_progress_bar_height_material, abc_search_view_preferred_height,
+                abc_search_view_preferred_width, abc_seekbar_track_background_height_material,
+                abc_seekbar_track_progress_height_material, abc_select_dialog_padding_start_material, abc_switch_padding,
+                abc_text_size_body_1_material, abc_text_size_body_2_material, abc_text_size_button_material,
+                abc_text_size_caption_material, abc_text_size_display_1_material, abc_text_size_display_2_material,
+                abc_text_size_display_3_material, abc_text_size_display_4_material, abc_text_size_headline_material,
+                abc_text_size_large_material, abc_text_size_medium_material, abc_text_size_menu_header_material,
+                abc_text_size_menu_material, abc_text_size_small_material, abc_text_size_subhead_material,
+                abc_text_size_subtitle_material_toolbar, abc_text_size_title_material,
+                abc_text_size_title_material_toolbar, compat_button_inset_horizontal_material,
+                compat_button_inset_vertical_material, compat_button_padding_horizontal_material,
+                compat_button_padding_vertical_material, compat_control_corner_material, disabled_alpha_material_dark,
+                disabled_alpha_material_light, highlight_alpha_material_colored, highlight_alpha_material_dark,
+                highlight_alpha_material_light, hint_alpha_material_dark, hint_alpha_material_light,
+                hint_pressed_alpha_material_dark, hint_pressed_alpha_material_light, notification_action_icon_size,
+                notification_action_text_size, notification_big_circle_margin, notification_content_margin_start,
+                notification_large_icon_height, notification_large_icon_width, notification_main_column_padding_top,
+                notification_media_narrow_margin, notification_right_icon_size, notification_right_side_padding_top,
+                notification_small_icon_background_padding, notification_small_icon_size_as_large,
+                notification_subtext_size, notification_top_pad, notification_top_pad_large_text, tooltip_corner_radius,
+                tooltip_horizontal_padding, tooltip_margin, tooltip_precise_anchor_extra_offset,
+                tooltip_precise_anchor_threshold, tooltip_vertical_padding, tooltip_y_offset_non_touch,
+                tooltip_y_offset_touch;
         }
 
         public partial class Drawable
         {
-            public static int abc_ab_share_pack_mtrl_alpha;
-            public static int abc_action_bar_item_background_material;
-            public static int abc_btn_borderless_material;
-            public static int abc_btn_check_material;
-            public static int abc_btn_check_to_on_mtrl_000;
-            public static int abc_btn_check_to_on_mtrl_015;
-            public static int abc_btn_colored_material;
-            public static int abc_btn_default_mtrl_shape;
-            public static int abc_btn_radio_material;
-            public static int abc_btn_radio_to_on_mtrl_000;
-            public static int abc_btn_radio_to_on_mtrl_015;
-            public static int abc_btn_switch_to_on_mtrl_00001;
-            public static int abc_btn_switch_to_on_mtrl_00012;
-            public static int abc_cab_background_internal_bg;
-            public static int abc_cab_background_top_material;
-            public static int abc_cab_background_top_mtrl_alpha;
-            public static int abc_control_background_material;
-            public static int abc_dialog_material_background;
-            public static int abc_edit_text_material;
-            public static int abc_ic_ab_back_material;
-            public static int abc_ic_arrow_drop_right_black_24dp;
-            public static int abc_ic_clear_material;
-            public static int abc_ic_commit_search_api_mtrl_alpha;
-            public static int abc_ic_go_search_api_material;
-            public static int abc_ic_menu_copy_mtrl_am_alpha;
-            public static int abc_ic_menu_cut_mtrl_alpha;
-            public static int abc_ic_menu_overflow_material;
-            public static int abc_ic_menu_paste_mtrl_am_alpha;
-            public static int abc_ic_menu_selectall_mtrl_alpha;
-            public static int abc_ic_menu_share_mtrl_alpha;
-            public static int abc_ic_search_api_material;
-            public static int abc_ic_star_black_16dp;
-            public static int abc_ic_star_black_36dp;
-            public static int abc_ic_star_black_48dp;
-            public static int abc_ic_star_half_black_16dp;
-            public static int abc_ic_star_half_black_36dp;
-            public static int abc_ic_star_half_black_48dp;
-            public static int abc_ic_voice_search_api_material;
-            public static int abc_item_background_holo_dark;
-            public static int abc_item_background_holo_light;
-            public static int abc_list_divider_mtrl_alpha;
-            public static int abc_list_focused_holo;
-            public static int abc_list_longpressed_holo;
-            public static int abc_list_pressed_holo_dark;
-            public static int abc_list_pressed_holo_light;
-            public static int abc_list_selector_background_transition_holo_dark;
-            public static int abc_list_selector_background_transition_holo_light;
-            public static int abc_list_selector_disabled_holo_dark;
-            public static int abc_list_selector_disabled_holo_light;
-            public static int abc_list_selector_holo_dark;
-            public static int abc_list_selector_holo_light;
-            public static int abc_menu_hardkey_panel_mtrl_mult;
-            public static int abc_popup_background_mtrl_mult;
-            public static int abc_ratingbar_indicator_material;
-            public static int abc_ratingbar_material;
-            public static int abc_ratingbar_small_material;
-            public static int abc_scrubber_control_off_mtrl_alpha;
-            public static int abc_scrubber_control_to_pressed_mtrl_000;
-            public static int abc_scrubber_control_to_pressed_mtrl_005;
-            public static int abc_scrubber_primary_mtrl_alpha;
-            public static int abc_scrubber_track_mtrl_alpha;
-            public static int abc_seekbar_thumb_material;
-            public static int abc_seekbar_tick_mark_material;
-            public static int abc_seekbar_track_material;
-            public static int abc_spinner_mtrl_am_alpha;
-            public static int abc_spinner_textfield_background_material;
-            public static int abc_switch_thumb_material;
-            public static int abc_switch_track_mtrl_alpha;
-            public static int abc_tab_indicator_material;
-            public static int abc_tab_indicator_mtrl_alpha;
-            public static int abc_text_cursor_material;
-            public static int abc_text_select_handle_left_mtrl_dark;
-            public static int abc_text_select_handle_left_mtrl_light;
-            public static int abc_text_select_handle_middle_mtrl_dark;
-            public static int abc_text_select_handle_middle_mtrl_light;
-            public static int abc_text_select_handle_right_mtrl_dark;
-            public static int abc_text_select_handle_right_mtrl_light;
-            public static int abc_textfield_activated_mtrl_alpha;
-            public static int abc_textfield_default_mtrl_alpha;
-            public static int abc_textfield_search_activated_mtrl_alpha;
-            public static int abc_textfield_search_default_mtrl_alpha;
-            public static int abc_textfield_search_material;
-            public static int abc_vector_test;
-            public static int avd_spotlight_arc;
-            public static int ic_spotlight_arc;
-            public static int notification_action_background;
-            public static int notification_bg;
-            public static int notification_bg_low;
-            public static int notification_bg_low_normal;
-            public static int notification_bg_low_pressed;
-            public static int notification_bg_normal;
-            public static int notification_bg_normal_pressed;
-            public static int notification_icon_background;
-            public static int notification_template_icon_bg;
-            public static int notification_template_icon_low_bg;
-            public static int notification_tile_bg;
-            public static int notify_panel_notification_icon_bg;
-            public static int tooltip_frame_dark;
-            public static int tooltip_frame_light;
+            public static int abc_ab_share_pack_mtrl_alpha, abc_action_bar_item_background_material,
+                abc_btn_borderless_material, abc_btn_check_material, abc_btn_check_to_on_mtrl_000,
+                abc_btn_check_to_on_mtrl_015, abc_btn_colored_material, abc_btn_default_mtrl_shape,
+                abc_btn_radio_material, abc_btn_radio_to_on_mtrl_000, abc_btn_radio_to_on_mtrl_015,
+                abc_btn_switch_to_on_mtrl_00001, abc_btn_switch_to_on_mtrl_00012, abc_cab_background_internal_bg,
+                abc_cab_background_top_material, abc_cab_background_top_mtrl_alpha, abc_control_background_material,
+                abc_dialog_material_background, abc_edit_text_material, abc_ic_ab_back_material,
+                abc_ic_arrow_drop_right_black_24dp, abc_ic_clear_material, abc_ic_commit_search_api_mtrl_alpha,
+                abc_ic_go_search_api_material, abc_ic_menu_copy_mtrl_am_alpha, abc_ic_menu_cut_mtrl_alpha,
+                abc_ic_menu_overflow_material, abc_ic_menu_paste_mtrl_am_alpha, abc_ic_menu_selectall_mtrl_alpha,
+                abc_ic_menu_share_mtrl_alpha, abc_ic_search_api_material, abc_ic_star_black_16dp, abc_ic_star_black_36dp,
+                abc_ic_star_black_48dp, abc_ic_star_half_black_16dp, abc_ic_star_half_black_36dp,
+                abc_ic_star_half_black_48dp, abc_ic_voice_search_api_material, abc_item_background_holo_dark,
+                abc_item_background_holo_light, abc_list_divider_mtrl_alpha, abc_list_focused_holo,
+                abc_list_longpressed_holo, abc_list_pressed_holo_dark, abc_list_pressed_holo_light,
+                abc_list_selector_background_transition_holo_dark, abc_list_selector_background_transition_holo_light,
+                abc_list_selector_disabled_holo_dark, abc_list_selector_disabled_holo_light, abc_list_selector_holo_dark,
+                abc_list_selector_holo_light, abc_menu_hardkey_panel_mtrl_mult, abc_popup_background_mtrl_mult,
+                abc_ratingbar_indicator_material, abc_ratingbar_material, abc_ratingbar_small_material,
+                abc_scrubber_control_off_mtrl_alpha, abc_scrubber_control_to_pressed_mtrl_000,
+                abc_scrubber_control_to_pressed_mtrl_005, abc_scrubber_primary_mtrl_alpha, abc_scrubber_track_mtrl_alpha,
+                abc_seekbar_thumb_material, abc_seekbar_tick_mark_material, abc_seekbar_track_material,
+                abc_spinner_mtrl_am_alpha, abc_spinner_textfield_background_material, abc_switch_thumb_material,
+                abc_switch_track_mtrl_alpha, abc_tab_indicator_material, abc_tab_indicator_mtrl_alpha,
+                abc_text_cursor_material, abc_text_select_handle_left_mtrl_dark, abc_text_select_handle_left_mtrl_light,
+                abc_text_select_handle_middle_mtrl_dark, abc_text_select_handle_middle_mtrl_light,
+                abc_text_select_handle_right_mtrl_dark, abc_text_select_handle_right_mtrl_light,
+                abc_textfield_activated_mtrl_alpha, abc_textfield_default_mtrl_alpha,
+                abc_textfield_search_activated_mtrl_alpha, abc_textfield_search_default_mtrl_alpha,
+                abc_textfield_search_material, abc_vector_test, avd_spotlight_arc, ic_spotlight_arc,
+                notification_action_background, notification_bg, notification_bg_low, notification_bg_low_normal,
+                notification_bg_low_pressed, notification_bg_normal, notification_bg_normal_pressed,
+                notification_icon_background, notification_template_icon_bg, notification_template_icon_low_bg,
+                notification_tile_bg, notify_panel_notification_icon_bg, tooltip_frame_dark, tooltip_frame_light;
         }
 
         public partial class Id
         {
-            public static int ALT;
-            public static int CTRL;
-            public static int FUNCTION;
-            public static int META;
-            public static int SHIFT;
-            public static int SYM;
-            public static int action0;
-            public static int action_bar;
-            public static int action_bar_activity_content;
-            public static int action_bar_container;
-            public static int action_bar_root;
-            public static int action_bar_spinner;
-            public static int action_bar_subtitle;
-            public static int action_bar_title;
-            public static int action_container;
-            public static int action_context_bar;
-            public static int action_divider;
-            public static int action_image;
-            public static int action_menu_divider;
-            public static int action_menu_presenter;
-            public static int action_mode_bar;
-            public static int action_mode_bar_stub;
-            public static int action_mode_close_button;
-            public static int action_text;
-            public static int actions;
-            public static int activity_chooser_view_content;
-            public static int add;
-            public static int alertTitle;
-            public static int always;
-            public static int async;
-            public static int beginning;
-            public static int blocking;
-            public static int bottom;
-            public static int buttonPanel;
-            public static int cancel_action;
-            public static int checkbox;
-            public static int chronometer;
-            public static int collapseActionView;
-            public static int contentPanel;
-            public static int custom;
-            public static int customPanel;
-            public static int decor_content_parent;
-            public static int default_activity_button;
-            public static int disableHome;
-            public static int edit_query;
-            public static int end;
-            public static int end_padder;
-            public static int expand_activities_button;
-            public static int expanded_menu;
-            public static int forever;
-            public static int home;
-            public static int homeAsUp;
-            public static int icon;
-            public static int icon_group;
-            public static int ifRoom;
-            public static int image;
-            public static int info;
-            public static int italic;
-            public static int line1;
-            public static int line3;
-            public static int listMode;
-            public static int list_item;
-            public static int media_actions;
-            public static int message;
-            public static int middle;
-            public static int multiply;
-            public static int never;
-            public static int none;
-            public static int normal;
-            public static int notification_background;
-            public static int notification_main_column;
-            public static int notification_main_column_container;
-            public static int parentPanel;
-            public static int progress_circular;
-            public static int progress_horizontal;
-            public static int radio;
-            public static int right_icon;
-            public static int right_side;
-            public static int screen;
-            public static int scrollIndicatorDown;
-            public static int scrollIndicatorUp;
-            public static int scrollView;
-            public static int search_badge;
-            public static int search_bar;
-            public static int search_button;
-            public static int search_close_btn;
-            public static int search_edit_frame;
-            public static int search_go_btn;
-            public static int search_mag_icon;
-            public static int search_plate;
-            public static int search_src_text;
-            public static int search_voice_btn;
-            public static int select_dialog_listview;
-            public static int shortcut;
-            public static int showCustom;
-            public static int showHome;
-            public static int showTitle;
-            public static int spacer;
-            public static int split_action_bar;
-            public static int src_atop;
-            public static int src_in;
-            public static int src_over;
-            public static int status_bar_latest_event_content;
-            public static int submenuarrow;
-            public static int submit_area;
-            public static int tabMode;
-            public static int tag_transition_group;
-            public static int text;
-            public static int text2;
-            public static int textSpacerNoButtons;
-            public static int textSpacerNoTitle;
-            public static int time;
-            public static int title;
-            public static int titleDividerNoCustom;
-            public static int title_template;
-            public static int top;
-            public static int topPanel;
-            public static int uniform;
-            public static int up;
-            public static int useLogo;
-            public static int withText;
-            public static int wrap_content;
+            public static int ALT, CTRL, FUNCTION, META, SHIFT, SYM, action0, action_bar, action_bar_activity_content,
+                action_bar_container, action_bar_root, action_bar_spinner, action_bar_subtitle, action_bar_title,
+                action_container, action_context_bar, action_divider, action_image, action_menu_divider,
+                action_menu_presenter, action_mode_bar, action_mode_bar_stub, action_mode_close_button, action_text,
+                actions, activity_chooser_view_content, add, alertTitle, always, async, beginning, blocking, bottom,
+                buttonPanel, cancel_action, checkbox, chronometer, collapseActionView, contentPanel, custom, customPanel,
+                decor_content_parent, default_activity_button, disableHome, edit_query, end, end_padder,
+                expand_activities_button, expanded_menu, forever, home, homeAsUp, icon, icon_group, ifRoom, image, info,
+                italic, line1, line3, listMode, list_item, media_actions, message, middle, multiply, never, none, normal,
+                notification_background, notification_main_column, notification_main_column_container, parentPanel,
+                progress_circular, progress_horizontal, radio, right_icon, right_side, screen, scrollIndicatorDown,
+                scrollIndicatorUp, scrollView, search_badge, search_bar, search_button, search_close_btn,
+                search_edit_frame, search_go_btn, search_mag_icon, search_plate, search_src_text, search_voice_btn,
+                select_dialog_listview, shortcut, showCustom, showHome, showTitle, spacer, split_action_bar, src_atop,
+                src_in, src_over, status_bar_latest_event_content, submenuarrow, submit_area, tabMode,
+                tag_transition_group, text, text2, textSpacerNoButtons, textSpacerNoTitle, time, title,
+                titleDividerNoCustom, title_template, top, topPanel, uniform, up, useLogo, withText, wrap_content;
         }
 
         public partial class Integer
         {
-            public static int abc_config_activityDefaultDur;
-            public static int abc_config_activityShortDur;
-            public static int cancel_button_image_alpha;
-            public static int config_tooltipAnimTime;
-            public static int status_bar_notification_info_maxnum;
+            public static int abc_config_activityDefaultDur, abc_config_activityShortDur, cancel_button_image_alpha,
+                config_tooltipAnimTime, status_bar_notification_info_maxnum;
         }
 
         public partial class Layout
         {
-            public static int abc_action_bar_title_item;
-            public static int abc_action_bar_up_container;
-            public static int abc_action_menu_item_layout;
-            public static int abc_action_menu_layout;
-            public static int abc_action_mode_bar;
-            public static int abc_action_mode_close_item_material;
-            public static int abc_activity_chooser_view;
-            public static int abc_activity_chooser_view_list_item;
-            public static int abc_alert_dialog_button_bar_material;
-            public static int abc_alert_dialog_material;
-            public static int abc_alert_dialog_title_material;
-            public static int abc_dialog_title_material;
-            public static int abc_expanded_menu_layout;
-            public static int abc_list_menu_item_checkbox;
-            public static int abc_list_menu_item_icon;
-            public static int abc_list_menu_item_layout;
-            public static int abc_list_menu_item_radio;
-            public static int abc_popup_menu_header_item_layout;
-            public static int abc_popup_menu_item_layout;
-            public static int abc_screen_content_include;
-            public static int abc_screen_simple;
-            public static int abc_screen_simple_overlay_action_mode;
-            public static int abc_screen_toolbar;
-            public static int abc_search_dropdown_item_icons_2line;
-            public static int abc_search_view;
-            public static int abc_select_dialog_material;
-            public static int notification_action;
-            public static int notification_action_tombstone;
-            public static int notification_media_action;
-            public static int notification_media_cancel_action;
-            public static int notification_template_big_media;
-            public static int notification_template_big_media_custom;
-            public static int notification_template_big_media_narrow;
-            public static int notification_template_big_media_narrow_custom;
-            public static int notification_template_custom_big;
-            public static int notification_template_icon_group;
-            public static int notification_template_lines_media;
-            public static int notification_template_media;
-            public static int notification_template_media_custom;
-            public static int notification_template_part_chronometer;
-            public static int notification_template_part_time;
-            public static int select_dialog_item_material;
-            public static int select_dialog_multichoice_material;
-            public static int select_dialog_singlechoice_material;
-            public static int support_simple_spinner_dropdown_item;
+            public static int abc_action_bar_title_item, abc_action_bar_up_container, abc_action_menu_item_layout,
+                abc_action_menu_layout, abc_action_mode_bar, abc_action_mode_close_item_material,
+                abc_activity_chooser_view, abc_activity_chooser_view_list_item, abc_alert_dialog_button_bar_material,
+                abc_alert_dialog_material, abc_alert_dialog_title_material, abc_dialog_title_material,
+                abc_expanded_menu_layout, abc_list_menu_item_checkbox, abc_list_menu_item_icon,
+                abc_list_menu_item_layout, abc_list_menu_item_radio, abc_popup_menu_header_item_layout,
+                abc_popup_menu_item_layout, abc_screen_content_include, abc_screen_simple,
+                abc_screen_simple_overlay_action_mode, abc_screen_toolbar, abc_search_dropdown_item_icons_2line,
+                abc_search_view, abc_select_dialog_material, notification_action, notification_action_tombstone,
+                notification_media_action, notification_media_cancel_action, notification_template_big_media,
+                notification_template_big_media_custom, notification_template_big_media_narrow,
+                notification_template_big_media_narrow_custom, notification_template_custom_big,
+                notification_template_icon_group, notification_template_lines_media, notification_template_media,
+                notification_template_media_custom, notification_template_part_chronometer,
+                notification_template_part_time, select_dialog_item_material, select_dialog_multichoice_material,
+                select_dialog_singlechoice_material, support_simple_spinner_dropdown_item;
         }
 
         public partial class String
         {
-            public static int abc_action_bar_home_description;
-            public static int abc_action_bar_up_description;
-            public static int abc_action_menu_overflow_description;
-            public static int abc_action_mode_done;
-            public static int abc_activity_chooser_view_see_all;
-            public static int abc_activitychooserview_choose_application;
-            public static int abc_capital_off;
-            public static int abc_capital_on;
-            public static int abc_font_family_body_1_material;
-            public static int abc_font_family_body_2_material;
-            public static int abc_font_family_button_material;
-            public static int abc_font_family_caption_material;
-            public static int abc_font_family_display_1_material;
-            public static int abc_font_family_display_2_material;
-            public static int abc_font_family_display_3_material;
-            public static int abc_font_family_display_4_material;
-            public static int abc_font_family_headline_material;
-            public static int abc_font_family_menu_material;
-            public static int abc_font_family_subhead_material;
-            public static int abc_font_family_title_material;
-            public static int abc_search_hint;
-            public static int abc_searchview_description_clear;
-            public static int abc_searchview_description_query;
-            public static int abc_searchview_description_search;
-            public static int abc_searchview_description_submit;
-            public static int abc_searchview_description_voice;
-            public static int abc_shareactionprovider_share_with;
-            public static int abc_shareactionprovider_share_with_application;
-            public static int abc_toolbar_collapse_description;
-            public static int app_name;
-            public static int search_menu_title;
-            public static int status_bar_notification_info_overflow;
+            public static int abc_action_bar_home_description, abc_action_bar_up_description,
+                abc_action_menu_overflow_description, abc_action_mode_done, abc_activity_chooser_view_see_all,
+                abc_activitychooserview_choose_application, abc_capital_off, abc_capital_on,
+                abc_font_family_body_1_material, abc_font_family_body_2_material, abc_font_family_button_material,
+                abc_font_family_caption_material, abc_font_family_display_1_material, abc_font_family_display_2_material,
+                abc_font_family_display_3_material, abc_font_family_display_4_material,
+                abc_font_family_headline_material, abc_font_family_menu_material, abc_font_family_subhead_material,
+                abc_font_family_title_material, abc_search_hint, abc_searchview_description_clear,
+                abc_searchview_description_query, abc_searchview_description_search, abc_searchview_description_submit,
+                abc_searchview_description_voice, abc_shareactionprovider_share_with,
+                abc_shareactionprovider_share_with_application, abc_toolbar_collapse_description, app_name,
+                search_menu_title, status_bar_notification_info_overflow;
         }
 
         public partial class Style
         {
-            public static int AlertDialog_AppCompat;
-            public static int AlertDialog_AppCompat_Light;
-            public static int Animation_AppCompat_Dialog;
-            public static int Animation_AppCompat_DropDownUp;
-            public static int Animation_AppCompat_Tooltip;
-            public static int Base_AlertDialog_AppCompat;
-            public static int Base_AlertDialog_AppCompat_Light;
-            public static int Base_Animation_AppCompat_Dialog;
-            public static int Base_Animation_AppCompat_DropDownUp;
-            public static int Base_Animation_AppCompat_Tooltip;
-            public static int Base_DialogWindowTitle_AppCompat;
-            public static int Base_DialogWindowTitleBackground_AppCompat;
-            public static int Base_TextAppearance_AppCompat;
-            public static int Base_TextAppearance_AppCompat_Body1;
-            public static int Base_TextAppearance_AppCompat_Body2;
-            public static int Base_TextAppearance_AppCompat_Button;
-            public static int Base_TextAppearance_AppCompat_Caption;
-            public static int Base_TextAppearance_AppCompat_Display1;
-            public static int Base_TextAppearance_AppCompat_Display2;
-            public static int Base_TextAppearance_AppCompat_Display3;
-            public static int Base_TextAppearance_AppCompat_Display4;
-            public static int Base_TextAppearance_AppCompat_Headline;
-            public static int Base_TextAppearance_AppCompat_Inverse;
-            public static int Base_TextAppearance_AppCompat_Large;
-            public static int Base_TextAppearance_AppCompat_Large_Inverse;
-            public static int Base_TextAppearance_AppCompat_Light_Widget_PopupMenu_Large;
-            public static int Base_TextAppearance_AppCompat_Light_Widget_PopupMenu_Small;
-            public static int Base_TextAppearance_AppCompat_Medium;
-            public static int Base_TextAppearance_AppCompat_Medium_Inverse;
-            public static int Base_TextAppearance_AppCompat_Menu;
-            public static int Base_TextAppearance_AppCompat_SearchResult;
-            public static int Base_TextAppearance_AppCompat_SearchResult_Subtitle;
-            public static int Base_TextAppearance_AppCompat_SearchResult_Title;
-            public static int Base_TextAppearance_AppCompat_Small;
-            public static int Base_TextAppearance_AppCompat_Small_Inverse;
-            public static int Base_TextAppearance_AppCompat_Subhead;
-            public static int Base_TextAppearance_AppCompat_Subhead_Inverse;
-            public static int Base_TextAppearance_AppCompat_Title;
-            public static int Base_TextAppearance_AppCompat_Title_Inverse;
-            public static int Base_TextAppearance_AppCompat_Tooltip;
-            public static int Base_TextAppearance_AppCompat_Widget_ActionBar_Menu;
-            public static int Base_TextAppearance_AppCompat_Widget_ActionBar_Subtitle;
-            public static int Base_TextAppearance_AppCompat_Widget_ActionBar_Subtitle_Inverse;
-            public static int Base_TextAppearance_AppCompat_Widget_ActionBar_Title;
-            public static int Base_TextAppearance_AppCompat_Widget_ActionBar_Title_Inverse;
-            public static int Base_TextAppearance_AppCompat_Widget_ActionMode_Subtitle;
-            public static int Base_TextAppearance_AppCompat_Widget_ActionMode_Title;
-            public static int Base_TextAppearance_AppCompat_Widget_Button;
-            public static int Base_TextAppearance_AppCompat_Widget_Button_Borderless_Colored;
-            public static int Base_TextAppearance_AppCompat_Widget_Button_Colored;
-            public static int Base_TextAppearance_AppCompat_Widget_Button_Inverse;
-            public static int Base_TextAppearance_AppCompat_Widget_DropDownItem;
-            public static int Base_TextAppearance_AppCompat_Widget_PopupMenu_Header;
-            public static int Base_TextAppearance_AppCompat_Widget_PopupMenu_Large;
-            public static int Base_TextAppearance_AppCompat_Widget_PopupMenu_Small;
-            public static int Base_TextAppearance_AppCompat_Widget_Switch;
-            public static int Base_TextAppearance_AppCompat_Widget_TextView_SpinnerItem;
-            public static int Base_TextAppearance_Widget_AppCompat_ExpandedMenu_Item;
-            public static int Base_TextAppearance_Widget_AppCompat_Toolbar_Subtitle;
-            public static int Base_TextAppearance_Widget_AppCompat_Toolbar_Title;
-            public static int Base_Theme_AppCompat;
-            public static int Base_Theme_AppCompat_CompactMenu;
-            public static int Base_Theme_AppCompat_Dialog;
-            public static int Base_Theme_AppCompat_Dialog_Alert;
-            public static int Base_Theme_AppCompat_Dialog_FixedSize;
-            public static int Base_Theme_AppCompat_Dialog_MinWidth;
-            public static int Base_Theme_AppCompat_DialogWhenLarge;
-            public static int Base_Theme_AppCompat_Light;
-            public static int Base_Theme_AppCompat_Light_DarkActionBar;
-            public static int Base_Theme_AppCompat_Light_Dialog;
-            public static int Base_Theme_AppCompat_Light_Dialog_Alert;
-            public static int Base_Theme_AppCompat_Light_Dialog_FixedSize;
-            public static int Base_Theme_AppCompat_Light_Dialog_MinWidth;
-            public static int Base_Theme_AppCompat_Light_DialogWhenLarge;
-            public static int Base_ThemeOverlay_AppCompat;
-            public static int Base_ThemeOverlay_AppCompat_ActionBar;
-            public static int Base_ThemeOverlay_AppCompat_Dark;
-            public static int Base_ThemeOverlay_AppCompat_Dark_ActionBar;
-            public static int Base_ThemeOverlay_AppCompat_Dialog;
-            public static int Base_ThemeOverlay_AppCompat_Dialog_Alert;
-            public static int Base_ThemeOverlay_AppCompat_Light;
-            public static int Base_V21_Theme_AppCompat;
-            public static int Base_V21_Theme_AppCompat_Dialog;
-            public static int Base_V21_Theme_AppCompat_Light;
-            public static int Base_V21_Theme_AppCompat_Light_Dialog;
-            public static int Base_V21_ThemeOverlay_AppCompat_Dialog;
-            public static int Base_V22_Theme_AppCompat;
-            public static int Base_V22_Theme_AppCompat_Light;
-            public static int Base_V23_Theme_AppCompat;
-            public static int Base_V23_Theme_AppCompat_Light;
-            public static int Base_V26_Theme_AppCompat;
-            public static int Base_V26_Theme_AppCompat_Light;
-            public static int Base_V26_Widget_AppCompat_Toolbar;
-            public static int Base_V7_Theme_AppCompat;
-            public static int Base_V7_Theme_AppCompat_Dialog;
-            public static int Base_V7_Theme_AppCompat_Light;
-            public static int Base_V7_Theme_AppCompat_Light_Dialog;
-            public static int Base_V7_ThemeOverlay_AppCompat_Dialog;
-            public static int Base_V7_Widget_AppCompat_AutoCompleteTextView;
-            public static int Base_V7_Widget_AppCompat_EditText;
-            public static int Base_V7_Widget_AppCompat_Toolbar;
-            public static int Base_Widget_AppCompat_ActionBar;
-            public static int Base_Widget_AppCompat_ActionBar_Solid;
-            public static int Base_Widget_AppCompat_ActionBar_TabBar;
-            public static int Base_Widget_AppCompat_ActionBar_TabText;
-            public static int Base_Widget_AppCompat_ActionBar_TabView;
-            public static int Base_Widget_AppCompat_ActionButton;
-            public static int Base_Widget_AppCompat_ActionButton_CloseMode;
-            public static int Base_Widget_AppCompat_ActionButton_Overflow;
-            public static int Base_Widget_AppCompat_ActionMode;
-            public static int Base_Widget_AppCompat_ActivityChooserView;
-            public static int Base_Widget_AppCompat_AutoCompleteTextView;
-            public static int Base_Widget_AppCompat_Button;
-            public static int Base_Widget_AppCompat_Button_Borderless;
-            public static int Base_Widget_AppCompat_Button_Borderless_Colored;
-            public static int Base_Widget_AppCompat_Button_ButtonBar_AlertDialog;
-            public static int Base_Widget_AppCompat_Button_Colored;
-            public static int Base_Widget_AppCompat_Button_Small;
-            public static int Base_Widget_AppCompat_ButtonBar;
-            public static int Base_Widget_AppCompat_ButtonBar_AlertDialog;
-            public static int Base_Widget_AppCompat_CompoundButton_CheckBox;
-            public static int Base_Widget_AppCompat_CompoundButton_RadioButton;
-            public static int Base_Widget_AppCompat_CompoundButton_Switch;
-            public static int Base_Widget_AppCompat_DrawerArrowToggle;
-            public static int Base_Widget_AppCompat_DrawerArrowToggle_Common;
-            public static int Base_Widget_AppCompat_DropDownItem_Spinner;
-            public static int Base_Widget_AppCompat_EditText;
-            public static int Base_Widget_AppCompat_ImageButton;
-            public static int Base_Widget_AppCompat_Light_ActionBar;
-            public static int Base_Widget_AppCompat_Light_ActionBar_Solid;
-            public static int Base_Widget_AppCompat_Light_ActionBar_TabBar;
-            public static int Base_Widget_AppCompat_Light_ActionBar_TabText;
-            public static int Base_Widget_AppCompat_Light_ActionBar_TabText_Inverse;
-            public static int Base_Widget_AppCompat_Light_ActionBar_TabView;
-            public static int Base_Widget_AppCompat_Light_PopupMenu;
-            public static int Base_Widget_AppCompat_Light_PopupMenu_Overflow;
-            public static int Base_Widget_AppCompat_ListMenuView;
-            public static int Base_Widget_AppCompat_ListPopupWindow;
-            public static int Base_Widget_AppCompat_ListView;
-            public static int Base_Widget_AppCompat_ListView_DropDown;
-            public static int Base_Widget_AppCompat_ListView_Menu;
-            public static int Base_Widget_AppCompat_PopupMenu;
-            public static int Base_Widget_AppCompat_PopupMenu_Overflow;
-            public static int Base_Widget_AppCompat_PopupWindow;
-            public static int Base_Widget_AppCompat_ProgressBar;
-            public static int Base_Widget_AppCompat_ProgressBar_Horizontal;
-            public static int Base_Widget_AppCompat_RatingBar;
-            public static int Base_Widget_AppCompat_RatingBar_Indicator;
-            public static int Base_Widget_AppCompat_RatingBar_Small;
-            public static int Base_Widget_AppCompat_SearchView;
-            public static int Base_Widget_AppCompat_SearchView_ActionBar;
-            public static int Base_Widget_AppCompat_SeekBar;
-            public static int Base_Widget_AppCompat_SeekBar_Discrete;
-            public static int Base_Widget_AppCompat_Spinner;
-            public static int Base_Widget_AppCompat_Spinner_Underlined;
-            public static int Base_Widget_AppCompat_TextView_SpinnerItem;
-            public static int Base_Widget_AppCompat_Toolbar;
-            public static int Base_Widget_AppCompat_Toolbar_Button_Navigation;
-            public static int Platform_AppCompat;
-            public static int Platform_AppCompat_Light;
-            public static int Platform_ThemeOverlay_AppCompat;
-            public static int Platform_ThemeOverlay_AppCompat_Dark;
-            public static int Platform_ThemeOverlay_AppCompat_Light;
-            public static int Platform_V21_AppCompat;
-            public static int Platform_V21_AppCompat_Light;
-            public static int Platform_V25_AppCompat;
-            public static int Platform_V25_AppCompat_Light;
-            public static int Platform_Widget_AppCompat_Spinner;
-            public static int RtlOverlay_DialogWindowTitle_AppCompat;
-            public static int RtlOverlay_Widget_AppCompat_ActionBar_TitleItem;
-            public static int RtlOverlay_Widget_AppCompat_DialogTitle_Icon;
-            public static int RtlOverlay_Widget_AppCompat_PopupMenuItem;
-            public static int RtlOverlay_Widget_AppCompat_PopupMenuItem_InternalGroup;
-            public static int RtlOverlay_Widget_AppCompat_PopupMenuItem_Text;
-            public static int RtlOverlay_Widget_AppCompat_Search_DropDown;
-            public static int RtlOverlay_Widget_AppCompat_Search_DropDown_Icon1;
-            public static int RtlOverlay_Widget_AppCompat_Search_DropDown_Icon2;
-            public static int RtlOverlay_Widget_AppCompat_Search_DropDown_Query;
-            public static int RtlOverlay_Widget_AppCompat_Search_DropDown_Text;
-            public static int RtlOverlay_Widget_AppCompat_SearchView_MagIcon;
-            public static int RtlUnderlay_Widget_AppCompat_ActionButton;
-            public static int RtlUnderlay_Widget_AppCompat_ActionButton_Overflow;
-            public static int TextAppearance_AppCompat;
-            public static int TextAppearance_AppCompat_Body1;
-            public static int TextAppearance_AppCompat_Body2;
-            public static int TextAppearance_AppCompat_Button;
-            public static int TextAppearance_AppCompat_Caption;
-            public static int TextAppearance_AppCompat_Display1;
-            public static int TextAppearance_AppCompat_Display2;
-            public static int TextAppearance_AppCompat_Display3;
-            public static int TextAppearance_AppCompat_Display4;
-            public static int TextAppearance_AppCompat_Headline;
-            public static int TextAppearance_AppCompat_Inverse;
-            public static int TextAppearance_AppCompat_Large;
-            public static int TextAppearance_AppCompat_Large_Inverse;
-            public static int TextAppearance_AppCompat_Light_SearchResult_Subtitle;
-            public static int TextAppearance_AppCompat_Light_SearchResult_Title;
-            public static int TextAppearance_AppCompat_Light_Widget_PopupMenu_Large;
-            public static int TextAppearance_AppCompat_Light_Widget_PopupMenu_Small;
-            public static int TextAppearance_AppCompat_Medium;
-            public static int TextAppearance_AppCompat_Medium_Inverse;
-            public static int TextAppearance_AppCompat_Menu;
-            public static int TextAppearance_AppCompat_SearchResult_Subtitle;
-            public static int TextAppearance_AppCompat_SearchResult_Title;
-            public static int TextAppearance_AppCompat_Small;
-            public static int TextAppearance_AppCompat_Small_Inverse;
-            public static int TextAppearance_AppCompat_Subhead;
-            public static int TextAppearance_AppCompat_Subhead_Inverse;
-            public static int TextAppearance_AppCompat_Title;
-            public static int TextAppearance_AppCompat_Title_Inverse;
-            public static int TextAppearance_AppCompat_Tooltip;
-            public static int TextAppearance_AppCompat_Widget_ActionBar_Menu;
-            public static int TextAppearance_AppCompat_Widget_ActionBar_Subtitle;
-            public static int TextAppearance_AppCompat_Widget_ActionBar_Subtitle_Inverse;
-            public static int TextAppearance_AppCompat_Widget_ActionBar_Title;
-            public static int TextAppearance_AppCompat_Widget_ActionBar_Title_Inverse;
-            public static int TextAppearance_AppCompat_Widget_ActionMode_Subtitle;
-            public static int TextAppearance_AppCompat_Widget_ActionMode_Subtitle_Inverse;
-            public static int TextAppearance_AppCompat_Widget_ActionMode_Title;
-            public static int TextAppearance_AppCompat_Widget_ActionMode_Title_Inverse;
-            public static int TextAppearance_AppCompat_Widget_Button;
-            public static int TextAppearance_AppCompat_Widget_Button_Borderless_Colored;
-            public static int TextAppearance_AppCompat_Widget_Button_Colored;
-            public static int TextAppearance_AppCompat_Widget_Button_Inverse;
-            public static int TextAppearance_AppCompat_Widget_DropDownItem;
-            public static int TextAppearance_AppCompat_Widget_PopupMenu_Header;
-            public static int TextAppearance_AppCompat_Widget_PopupMenu_Large;
-            public static int TextAppearance_AppCompat_Widget_PopupMenu_Small;
-            public static int TextAppearance_AppCompat_Widget_Switch;
-            public static int TextAppearance_AppCompat_Widget_TextView_SpinnerItem;
-            public static int TextAppearance_Compat_Notification;
-            public static int TextAppearance_Compat_Notification_Info;
-            public static int TextAppearance_Compat_Notification_Info_Media;
-            public static int TextAppearance_Compat_Notification_Line2;
-            public static int TextAppearance_Compat_Notification_Line2_Media;
-            public static int TextAppearance_Compat_Notification_Media;
-            public static int TextAppearance_Compat_Notification_Time;
-            public static int TextAppearance_Compat_Notification_Time_Media;
-            public static int TextAppearance_Compat_Notification_Title;
-            public static int TextAppearance_Compat_Notification_Title_Media;
-            public static int TextAppearance_Widget_AppCompat_ExpandedMenu_Item;
-            public static int TextAppearance_Widget_AppCompat_Toolbar_Subtitle;
-            public static int TextAppearance_Widget_AppCompat_Toolbar_Title;
-            public static int Theme_AppCompat;
-            public static int Theme_AppCompat_CompactMenu;
-            public static int Theme_AppCompat_DayNight;
-            public static int Theme_AppCompat_DayNight_DarkActionBar;
-            public static int Theme_AppCompat_DayNight_Dialog;
-            public static int Theme_AppCompat_DayNight_Dialog_Alert;
-            public static int Theme_AppCompat_DayNight_Dialog_MinWidth;
-            public static int Theme_AppCompat_DayNight_DialogWhenLarge;
-            public static int Theme_AppCompat_DayNight_NoActionBar;
-            public static int Theme_AppCompat_Dialog;
-            public static int Theme_AppCompat_Dialog_Alert;
-            public static int Theme_AppCompat_Dialog_MinWidth;
-            public static int Theme_AppCompat_DialogWhenLarge;
-            public static int Theme_AppCompat_Light;
-            public static int Theme_AppCompat_Light_DarkActionBar;
-            public static int Theme_AppCompat_Light_Dialog;
-            public static int Theme_AppCompat_Light_Dialog_Alert;
-            public static int Theme_AppCompat_Light_Dialog_MinWidth;
-            public static int Theme_AppCompat_Light_DialogWhenLarge;
-            public static int Theme_AppCompat_Light_NoActionBar;
-            public static int Theme_AppCompat_NoActionBar;
-            public static int ThemeOverlay_AppCompat;
-            public static int ThemeOverlay_AppCompat_ActionBar;
-            public static int ThemeOverlay_AppCompat_Dark;
-            public static int ThemeOverlay_AppCompat_Dark_ActionBar;
-            public static int ThemeOverlay_AppCompat_Dialog;
-            public static int ThemeOverlay_AppCompat_Dialog_Alert;
-            public static int ThemeOverlay_AppCompat_Light;
-            public static int Widget_AppCompat_ActionBar;
-            public static int Widget_AppCompat_ActionBar_Solid;
-            public static int Widget_AppCompat_ActionBar_TabBar;
-            public static int Widget_AppCompat_ActionBar_TabText;
-            public static int Widget_AppCompat_ActionBar_TabView;
-            public static int Widget_AppCompat_ActionButton;
-            public static int Widget_AppCompat_ActionButton_CloseMode;
-            public static int Widget_AppCompat_ActionButton_Overflow;
-            public static int Widget_AppCompat_ActionMode;
-            public static int Widget_AppCompat_ActivityChooserView;
-            public static int Widget_AppCompat_AutoCompleteTextView;
-            public static int Widget_AppCompat_Button;
-            public static int Widget_AppCompat_Button_Borderless;
-            public static int Widget_AppCompat_Button_Borderless_Colored;
-            public static int Widget_AppCompat_Button_ButtonBar_AlertDialog;
-            public static int Widget_AppCompat_Button_Colored;
-            public static int Widget_AppCompat_Button_Small;
-            public static int Widget_AppCompat_ButtonBar;
-            public static int Widget_AppCompat_ButtonBar_AlertDialog;
-            public static int Widget_AppCompat_CompoundButton_CheckBox;
-            public static int Widget_AppCompat_CompoundButton_RadioButton;
-            public static int Widget_AppCompat_CompoundButton_Switch;
-            public static int Widget_AppCompat_DrawerArrowToggle;
-            public static int Widget_AppCompat_DropDownItem_Spinner;
-            public static int Widget_AppCompat_EditText;
-            public static int Widget_AppCompat_ImageButton;
-            public static int Widget_AppCompat_Light_ActionBar;
-            public static int Widget_AppCompat_Light_ActionBar_Solid;
-            public static int Widget_AppCompat_Light_ActionBar_Solid_Inverse;
-            public static int Widget_AppCompat_Light_ActionBar_TabBar;
-            public static int Widget_AppCompat_Light_ActionBar_TabBar_Inverse;
-            public static int Widget_AppCompat_Light_ActionBar_TabText;
-            public static int Widget_AppCompat_Light_ActionBar_TabText_Inverse;
-            public static int Widget_AppCompat_Light_ActionBar_TabView;
-            public static int Widget_AppCompat_Light_ActionBar_TabView_Inverse;
-            public static int Widget_AppCompat_Light_ActionButton;
-            public static int Widget_AppCompat_Light_ActionButton_CloseMode;
-            public static int Widget_AppCompat_Light_ActionButton_Overflow;
-            public static int Widget_AppCompat_Light_ActionMode_Inverse;
-            public static int Widget_AppCompat_Light_ActivityChooserView;
-            public static int Widget_AppCompat_Light_AutoCompleteTextView;
-            public static int Widget_AppCompat_Light_DropDownItem_Spinner;
-            public static int Widget_AppCompat_Light_ListPopupWindow;
-            public static int Widget_AppCompat_Light_ListView_DropDown;
-            public static int Widget_AppCompat_Light_PopupMenu;
-            public static int Widget_AppCompat_Light_PopupMenu_Overflow;
-            public static int Widget_AppCompat_Light_SearchView;
-            public static int Widget_AppCompat_Light_Spinner_DropDown_ActionBar;
-            public static int Widget_AppCompat_ListMenuView;
-            public static int Widget_AppCompat_ListPopupWindow;
-            public static int Widget_AppCompat_ListView;
-            public static int Widget_AppCompat_ListView_DropDown;
-            public static int Widget_AppCompat_ListView_Menu;
-            public static int Widget_AppCompat_PopupMenu;
-            public static int Widget_AppCompat_PopupMenu_Overflow;
-            public static int Widget_AppCompat_PopupWindow;
-            public static int Widget_AppCompat_ProgressBar;
-            public static int Widget_AppCompat_ProgressBar_Horizontal;
-            public static int Widget_AppCompat_RatingBar;
-            public static int Widget_AppCompat_RatingBar_Indicator;
-            public static int Widget_AppCompat_RatingBar_Small;
-            public static int Widget_AppCompat_SearchView;
-            public static int Widget_AppCompat_SearchView_ActionBar;
-            public static int Widget_AppCompat_SeekBar;
-            public static int Widget_AppCompat_SeekBar_Discrete;
-            public static int Widget_AppCompat_Spinner;
-            public static int Widget_AppCompat_Spinner_DropDown;
-            public static int Widget_AppCompat_Spinner_DropDown_ActionBar;
-            public static int Widget_AppCompat_Spinner_Underlined;
-            public static int Widget_AppCompat_TextView_SpinnerItem;
-            public static int Widget_AppCompat_Toolbar;
-            public static int Widget_AppCompat_Toolbar_Button_Navigation;
-            public static int Widget_Compat_NotificationActionContainer;
-            public static int Widget_Compat_NotificationActionText;
+            public static int AlertDialog_AppCompat, AlertDialog_AppCompat_Light, Animation_AppCompat_Dialog,
+                Animation_AppCompat_DropDownUp, Animation_AppCompat_Tooltip, Base_AlertDialog_AppCompat,
+                Base_AlertDialog_AppCompat_Light, Base_Animation_AppCompat_Dialog, Base_Animation_AppCompat_DropDownUp,
+                Base_Animation_AppCompat_Tooltip, Base_DialogWindowTitle_AppCompat,
+                Base_DialogWindowTitleBackground_AppCompat, Base_TextAppearance_AppCompat,
+                Base_TextAppearance_AppCompat_Body1, Base_TextAppearance_AppCompat_Body2,
+                Base_TextAppearance_AppCompat_Button, Base_TextAppearance_AppCompat_Caption,
+                Base_TextAppearance_AppCompat_Display1, Base_TextAppearance_AppCompat_Display2,
+                Base_TextAppearance_AppCompat_Display3, Base_TextAppearance_AppCompat_Display4,
+                Base_TextAppearance_AppCompat_Headline, Base_TextAppearance_AppCompat_Inverse,
+                Base_TextAppearance_AppCompat_Large, Base_TextAppearance_AppCompat_Large_Inverse,
+                Base_TextAppearance_AppCompat_Light_Widget_PopupMenu_Large,
+                Base_TextAppearance_AppCompat_Light_Widget_PopupMenu_Small, Base_TextAppearance_AppCompat_Medium,
+                Base_TextAppearance_AppCompat_Medium_Inverse, Base_TextAppearance_AppCompat_Menu,
+                Base_TextAppearance_AppCompat_SearchResult, Base_TextAppearance_AppCompat_SearchResult_Subtitle,
+                Base_TextAppearance_AppCompat_SearchResult_Title, Base_TextAppearance_AppCompat_Small,
+                Base_TextAppearance_AppCompat_Small_Inverse, Base_TextAppearance_AppCompat_Subhead,
+                Base_TextAppearance_AppCompat_Subhead_Inverse, Base_TextAppearance_AppCompat_Title,
+                Base_TextAppearance_AppCompat_Title_Inverse, Base_TextAppearance_AppCompat_Tooltip,
+                Base_TextAppearance_AppCompat_Widget_ActionBar_Menu,
+                Base_TextAppearance_AppCompat_Widget_ActionBar_Subtitle,
+                Base_TextAppearance_AppCompat_Widget_ActionBar_Subtitle_Inverse,
+                Base_TextAppearance_AppCompat_Widget_ActionBar_Title,
+                Base_TextAppearance_AppCompat_Widget_ActionBar_Title_Inverse,
+                Base_TextAppearance_AppCompat_Widget_ActionMode_Subtitle,
+                Base_TextAppearance_AppCompat_Widget_ActionMode_Title, Base_TextAppearance_AppCompat_Widget_Button,
+                Base_TextAppearance_AppCompat_Widget_Button_Borderless_Colored,
+                Base_TextAppearance_AppCompat_Widget_Button_Colored, Base_TextAppearance_AppCompat_Widget_Button_Inverse,
+                Base_TextAppearance_AppCompat_Widget_DropDownItem, Base_TextAppearance_AppCompat_Widget_PopupMenu_Header,
+                Base_TextAppearance_AppCompat_Widget_PopupMenu_Large,
+                Base_TextAppearance_AppCompat_Widget_PopupMenu_Small, Base_TextAppearance_AppCompat_Widget_Switch,
+                Base_TextAppearance_AppCompat_Widget_TextView_SpinnerItem,
+                Base_TextAppearance_Widget_AppCompat_ExpandedMenu_Item,
+                Base_TextAppearance_Widget_AppCompat_Toolbar_Subtitle,
+                Base_TextAppearance_Widget_AppCompat_Toolbar_Title, Base_Theme_AppCompat,
+                Base_Theme_AppCompat_CompactMenu, Base_Theme_AppCompat_Dialog, Base_Theme_AppCompat_Dialog_Alert,
+                Base_Theme_AppCompat_Dialog_FixedSize, Base_Theme_AppCompat_Dialog_MinWidth,
+                Base_Theme_AppCompat_DialogWhenLarge, Base_Theme_AppCompat_Light,
+                Base_Theme_AppCompat_Light_DarkActionBar, Base_Theme_AppCompat_Light_Dialog,
+                Base_Theme_AppCompat_Light_Dialog_Alert, Base_Theme_AppCompat_Light_Dialog_FixedSize,
+                Base_Theme_AppCompat_Light_Dialog_MinWidth, Base_Theme_AppCompat_Light_DialogWhenLarge,
+                Base_ThemeOverlay_AppCompat, Base_ThemeOverlay_AppCompat_ActionBar, Base_ThemeOverlay_AppCompat_Dark,
+                Base_ThemeOverlay_AppCompat_Dark_ActionBar, Base_ThemeOverlay_AppCompat_Dialog,
+                Base_ThemeOverlay_AppCompat_Dialog_Alert, Base_ThemeOverlay_AppCompat_Light, Base_V21_Theme_AppCompat,
+                Base_V21_Theme_AppCompat_Dialog, Base_V21_Theme_AppCompat_Light, Base_V21_Theme_AppCompat_Light_Dialog,
+                Base_V21_ThemeOverlay_AppCompat_Dialog, Base_V22_Theme_AppCompat, Base_V22_Theme_AppCompat_Light,
+                Base_V23_Theme_AppCompat, Base_V23_Theme_AppCompat_Light, Base_V26_Theme_AppCompat,
+                Base_V26_Theme_AppCompat_Light, Base_V26_Widget_AppCompat_Toolbar, Base_V7_Theme_AppCompat,
+                Base_V7_Theme_AppCompat_Dialog, Base_V7_Theme_AppCompat_Light, Base_V7_Theme_AppCompat_Light_Dialog,
+                Base_V7_ThemeOverlay_AppCompat_Dialog, Base_V7_Widget_AppCompat_AutoCompleteTextView,
+                Base_V7_Widget_AppCompat_EditText, Base_V7_Widget_AppCompat_Toolbar, Base_Widget_AppCompat_ActionBar,
+                Base_Widget_AppCompat_ActionBar_Solid, Base_Widget_AppCompat_ActionBar_TabBar,
+                Base_Widget_AppCompat_ActionBar_TabText, Base_Widget_AppCompat_ActionBar_TabView,
+                Base_Widget_AppCompat_ActionButton, Base_Widget_AppCompat_ActionButton_CloseMode,
+                Base_Widget_AppCompat_ActionButton_Overflow, Base_Widget_AppCompat_ActionMode,
+                Base_Widget_AppCompat_ActivityChooserView, Base_Widget_AppCompat_AutoCompleteTextView,
+                Base_Widget_AppCompat_Button, Base_Widget_AppCompat_Button_Borderless,
+                Base_Widget_AppCompat_Button_Borderless_Colored, Base_Widget_AppCompat_Button_ButtonBar_AlertDialog,
+                Base_Widget_AppCompat_Button_Colored, Base_Widget_AppCompat_Button_Small,
+                Base_Widget_AppCompat_ButtonBar, Base_Widget_AppCompat_ButtonBar_AlertDialog,
+                Base_Widget_AppCompat_CompoundButton_CheckBox, Base_Widget_AppCompat_CompoundButton_RadioButton,
+                Base_Widget_AppCompat_CompoundButton_Switch, Base_Widget_AppCompat_DrawerArrowToggle,
+                Base_Widget_AppCompat_DrawerArrowToggle_Common, Base_Widget_AppCompat_DropDownItem_Spinner,
+                Base_Widget_AppCompat_EditText, Base_Widget_AppCompat_ImageButton, Base_Widget_AppCompat_Light_ActionBar,
+                Base_Widget_AppCompat_Light_ActionBar_Solid, Base_Widget_AppCompat_Light_ActionBar_TabBar,
+                Base_Widget_AppCompat_Light_ActionBar_TabText, Base_Widget_AppCompat_Light_ActionBar_TabText_Inverse,
+                Base_Widget_AppCompat_Light_ActionBar_TabView, Base_Widget_AppCompat_Light_PopupMenu,
+                Base_Widget_AppCompat_Light_PopupMenu_Overflow, Base_Widget_AppCompat_ListMenuView,
+                Base_Widget_AppCompat_ListPopupWindow, Base_Widget_AppCompat_ListView,
+                Base_Widget_AppCompat_ListView_DropDown, Base_Widget_AppCompat_ListView_Menu,
+                Base_Widget_AppCompat_PopupMenu, Base_Widget_AppCompat_PopupMenu_Overflow,
+                Base_Widget_AppCompat_PopupWindow, Base_Widget_AppCompat_ProgressBar,
+                Base_Widget_AppCompat_ProgressBar_Horizontal, Base_Widget_AppCompat_RatingBar,
+                Base_Widget_AppCompat_RatingBar_Indicator, Base_Widget_AppCompat_RatingBar_Small,
+                Base_Widget_AppCompat_SearchView, Base_Widget_AppCompat_SearchView_ActionBar,
+                Base_Widget_AppCompat_SeekBar, Base_Widget_AppCompat_SeekBar_Discrete, Base_Widget_AppCompat_Spinner,
+                Base_Widget_AppCompat_Spinner_Underlined, Base_Widget_AppCompat_TextView_SpinnerItem,
+                Base_Widget_AppCompat_Toolbar, Base_Widget_AppCompat_Toolbar_Button_Navigation, Platform_AppCompat,
+                Platform_AppCompat_Light, Platform_ThemeOverlay_AppCompat, Platform_ThemeOverlay_AppCompat_Dark,
+                Platform_ThemeOverlay_AppCompat_Light, Platform_V21_AppCompat, Platform_V21_AppCompat_Light,
+                Platform_V25_AppCompat, Platform_V25_AppCompat_Light, Platform_Widget_AppCompat_Spinner,
+                RtlOverlay_DialogWindowTitle_AppCompat, RtlOverlay_Widget_AppCompat_ActionBar_TitleItem,
+                RtlOverlay_Widget_AppCompat_DialogTitle_Icon, RtlOverlay_Widget_AppCompat_PopupMenuItem,
+                RtlOverlay_Widget_AppCompat_PopupMenuItem_InternalGroup, RtlOverlay_Widget_AppCompat_PopupMenuItem_Text,
+                RtlOverlay_Widget_AppCompat_Search_DropDown, RtlOverlay_Widget_AppCompat_Search_DropDown_Icon1,
+                RtlOverlay_Widget_AppCompat_Search_DropDown_Icon2, RtlOverlay_Widget_AppCompat_Search_DropDown_Query,
+                RtlOverlay_Widget_AppCompat_Search_DropDown_Text, RtlOverlay_Widget_AppCompat_SearchView_MagIcon,
+                RtlUnderlay_Widget_AppCompat_ActionButton, RtlUnderlay_Widget_AppCompat_ActionButton_Overflow,
+                TextAppearance_AppCompat, TextAppearance_AppCompat_Body1, TextAppearance_AppCompat_Body2,
+                TextAppearance_AppCompat_Button, TextAppearance_AppCompat_Caption, TextAppearance_AppCompat_Display1,
+                TextAppearance_AppCompat_Display2, TextAppearance_AppCompat_Display3, TextAppearance_AppCompat_Display4,
+                TextAppearance_AppCompat_Headline, TextAppearance_AppCompat_Inverse, TextAppearance_AppCompat_Large,
+                TextAppearance_AppCompat_Large_Inverse, TextAppearance_AppCompat_Light_SearchResult_Subtitle,
+                TextAppearance_AppCompat_Light_SearchResult_Title, TextAppearance_AppCompat_Light_Widget_PopupMenu_Large,
+                TextAppearance_AppCompat_Light_Widget_PopupMenu_Small, TextAppearance_AppCompat_Medium,
+                TextAppearance_AppCompat_Medium_Inverse, TextAppearance_AppCompat_Menu,
+                TextAppearance_AppCompat_SearchResult_Subtitle, TextAppearance_AppCompat_SearchResult_Title,
+                TextAppearance_AppCompat_Small, TextAppearance_AppCompat_Small_Inverse, TextAppearance_AppCompat_Subhead,
+                TextAppearance_AppCompat_Subhead_Inverse, TextAppearance_AppCompat_Title,
+                TextAppearance_AppCompat_Title_Inverse, TextAppearance_AppCompat_Tooltip,
+                TextAppearance_AppCompat_Widget_ActionBar_Menu, TextAppearance_AppCompat_Widget_ActionBar_Subtitle,
+                TextAppearance_AppCompat_Widget_ActionBar_Subtitle_Inverse,
+                TextAppearance_AppCompat_Widget_ActionBar_Title, TextAppearance_AppCompat_Widget_ActionBar_Title_Inverse,
+                TextAppearance_AppCompat_Widget_ActionMode_Subtitle,
+                TextAppearance_AppCompat_Widget_ActionMode_Subtitle_Inverse,
+                TextAppearance_AppCompat_Widget_ActionMode_Title,
+                TextAppearance_AppCompat_Widget_ActionMode_Title_Inverse, TextAppearance_AppCompat_Widget_Button,
+                TextAppearance_AppCompat_Widget_Button_Borderless_Colored,
+                TextAppearance_AppCompat_Widget_Button_Colored, TextAppearance_AppCompat_Widget_Button_Inverse,
+                TextAppearance_AppCompat_Widget_DropDownItem, TextAppearance_AppCompat_Widget_PopupMenu_Header,
+                TextAppearance_AppCompat_Widget_PopupMenu_Large, TextAppearance_AppCompat_Widget_PopupMenu_Small,
+                TextAppearance_AppCompat_Widget_Switch, TextAppearance_AppCompat_Widget_TextView_SpinnerItem,
+                TextAppearance_Compat_Notification, TextAppearance_Compat_Notification_Info,
+                TextAppearance_Compat_Notification_Info_Media, TextAppearance_Compat_Notification_Line2,
+                TextAppearance_Compat_Notification_Line2_Media, TextAppearance_Compat_Notification_Media,
+                TextAppearance_Compat_Notification_Time, TextAppearance_Compat_Notification_Time_Media,
+                TextAppearance_Compat_Notification_Title, TextAppearance_Compat_Notification_Title_Media,
+                TextAppearance_Widget_AppCompat_ExpandedMenu_Item, TextAppearance_Widget_AppCompat_Toolbar_Subtitle,
+                TextAppearance_Widget_AppCompat_Toolbar_Title, Theme_AppCompat, Theme_AppCompat_CompactMenu,
+                Theme_AppCompat_DayNight, Theme_AppCompat_DayNight_DarkActionBar, Theme_AppCompat_DayNight_Dialog,
+                Theme_AppCompat_DayNight_Dialog_Alert, Theme_AppCompat_DayNight_Dialog_MinWidth,
+                Theme_AppCompat_DayNight_DialogWhenLarge, Theme_AppCompat_DayNight_NoActionBar, Theme_AppCompat_Dialog,
+                Theme_AppCompat_Dialog_Alert, Theme_AppCompat_Dialog_MinWidth, Theme_AppCompat_DialogWhenLarge,
+                Theme_AppCompat_Light, Theme_AppCompat_Light_DarkActionBar, Theme_AppCompat_Light_Dialog,
+                Theme_AppCompat_Light_Dialog_Alert, Theme_AppCompat_Light_Dialog_MinWidth,
+                Theme_AppCompat_Light_DialogWhenLarge, Theme_AppCompat_Light_NoActionBar, Theme_AppCompat_NoActionBar,
+                ThemeOverlay_AppCompat, ThemeOverlay_AppCompat_ActionBar, ThemeOverlay_AppCompat_Dark,
+                ThemeOverlay_AppCompat_Dark_ActionBar, ThemeOverlay_AppCompat_Dialog,
+                ThemeOverlay_AppCompat_Dialog_Alert, ThemeOverlay_AppCompat_Light, Widget_AppCompat_ActionBar,
+                Widget_AppCompat_ActionBar_Solid, Widget_AppCompat_ActionBar_TabBar, Widget_AppCompat_ActionBar_TabText,
+                Widget_AppCompat_ActionBar_TabView, Widget_AppCompat_ActionButton,
+                Widget_AppCompat_ActionButton_CloseMode, Widget_AppCompat_ActionButton_Overflow,
+                Widget_AppCompat_ActionMode, Widget_AppCompat_ActivityChooserView, Widget_AppCompat_AutoCompleteTextView,
+                Widget_AppCompat_Button, Widget_AppCompat_Button_Borderless, Widget_AppCompat_Button_Borderless_Colored,
+                Widget_AppCompat_Button_ButtonBar_AlertDialog, Widget_AppCompat_Button_Colored,
+                Widget_AppCompat_Button_Small, Widget_AppCompat_ButtonBar, Widget_AppCompat_ButtonBar_AlertDialog,
+                Widget_AppCompat_CompoundButton_CheckBox, Widget_AppCompat_CompoundButton_RadioButton,
+                Widget_AppCompat_CompoundButton_Switch, Widget_AppCompat_DrawerArrowToggle,
+                Widget_AppCompat_DropDownItem_Spinner, Widget_AppCompat_EditText, Widget_AppCompat_ImageButton,
+                Widget_AppCompat_Light_ActionBar, Widget_AppCompat_Light_ActionBar_Solid,
+                Widget_AppCompat_Light_ActionBar_Solid_Inverse, Widget_AppCompat_Light_ActionBar_TabBar,
+                Widget_AppCompat_Light_ActionBar_TabBar_Inverse, Widget_AppCompat_Light_ActionBar_TabText,
+                Widget_AppCompat_Light_ActionBar_TabText_Inverse, Widget_AppCompat_Light_ActionBar_TabView,
+                Widget_AppCompat_Light_ActionBar_TabView_Inverse, Widget_AppCompat_Light_ActionButton,
+                Widget_AppCompat_Light_ActionButton_CloseMode, Widget_AppCompat_Light_ActionButton_Overflow,
+                Widget_AppCompat_Light_ActionMode_Inverse, Widget_AppCompat_Light_ActivityChooserView,
+                Widget_AppCompat_Light_AutoCompleteTextView, Widget_AppCompat_Light_DropDownItem_Spinner,
+                Widget_AppCompat_Light_ListPopupWindow, Widget_AppCompat_Light_ListView_DropDown,
+                Widget_AppCompat_Light_PopupMenu, Widget_AppCompat_Light_PopupMenu_Overflow,
+                Widget_AppCompat_Light_SearchView, Widget_AppCompat_Light_Spinner_DropDown_ActionBar,
+                Widget_AppCompat_ListMenuView, Widget_AppCompat_ListPopupWindow, Widget_AppCompat_ListView,
+                Widget_AppCompat_ListView_DropDown, Widget_AppCompat_ListView_Menu, Widget_AppCompat_PopupMenu,
+                Widget_AppCompat_PopupMenu_Overflow, Widget_AppCompat_PopupWindow, Widget_AppCompat_ProgressBar,
+                Widget_AppCompat_ProgressBar_Horizontal, Widget_AppCompat_RatingBar,
+                Widget_AppCompat_RatingBar_Indicator, Widget_AppCompat_RatingBar_Small, Widget_AppCompat_SearchView,
+                Widget_AppCompat_SearchView_ActionBar, Widget_AppCompat_SeekBar, Widget_AppCompat_SeekBar_Discrete,
+                Widget_AppCompat_Spinner, Widget_AppCompat_Spinner_DropDown, Widget_AppCompat_Spinner_DropDown_ActionBar,
+                Widget_AppCompat_Spinner_Underlined, Widget_AppCompat_TextView_SpinnerItem, Widget_AppCompat_Toolbar,
+                Widget_AppCompat_Toolbar_Button_Navigation, Widget_Compat_NotificationActionContainer,
+                Widget_Compat_NotificationActionText;
         }
 
         public partial class Styleable
         {
             public static int[] ActionBar;
-            public static int ActionBar_background;
-            public static int ActionBar_backgroundSplit;
-            public static int ActionBar_backgroundStacked;
-            public static int ActionBar_contentInsetEnd;
-            public static int ActionBar_contentInsetEndWithActions;
-            public static int ActionBar_contentInsetLeft;
-            public static int ActionBar_contentInsetRight;
-            public static int ActionBar_contentInsetStart;
-            public static int ActionBar_contentInsetStartWithNavigation;
-            public static int ActionBar_customNavigationLayout;
-            public static int ActionBar_displayOptions;
-            public static int ActionBar_divider;
-            public static int ActionBar_elevation;
-            public static int ActionBar_height;
-            public static int ActionBar_hideOnContentScroll;
-            public static int ActionBar_homeAsUpIndicator;
-            public static int ActionBar_homeLayout;
-            public static int ActionBar_icon;
-            public static int ActionBar_indeterminateProgressStyle;
-            public static int ActionBar_itemPadding;
-            public static int ActionBar_logo;
-            public static int ActionBar_navigationMode;
-            public static int ActionBar_popupTheme;
-            public static int ActionBar_progressBarPadding;
-            public static int ActionBar_progressBarStyle;
-            public static int ActionBar_subtitle;
-            public static int ActionBar_subtitleTextStyle;
-            public static int ActionBar_title;
-            public static int ActionBar_titleTextStyle;
+            public static int ActionBar_background, ActionBar_backgroundSplit, ActionBar_backgroundStacked,
+                ActionBar_contentInsetEnd, ActionBar_contentInsetEndWithActions, ActionBar_contentInsetLeft,
+                ActionBar_contentInsetRight, ActionBar_contentInsetStart, ActionBar_contentInsetStartWithNavigation,
+                ActionBar_customNavigationLayout, ActionBar_displayOptions, ActionBar_divider, ActionBar_elevation,
+                ActionBar_height, ActionBar_hideOnContentScroll, ActionBar_homeAsUpIndicator, ActionBar_homeLayout,
+                ActionBar_icon, ActionBar_indeterminateProgressStyle, ActionBar_itemPadding, ActionBar_logo,
+                ActionBar_navigationMode, ActionBar_popupTheme, ActionBar_progressBarPadding, ActionBar_progressBarStyle,
+                ActionBar_subtitle, ActionBar_subtitleTextStyle, ActionBar_title, ActionBar_titleTextStyle;
             public static int[] ActionBarLayout;
             public static int ActionBarLayout_android_layout_gravity;
             public static int[] ActionMenuItemView;
             public static int ActionMenuItemView_android_minWidth;
-            public static int[] ActionMenuView;
-            public static int[] ActionMode;
-            public static int ActionMode_background;
-            public static int ActionMode_backgroundSplit;
-            public static int ActionMode_closeItemLayout;
-            public static int ActionMode_height;
-            public static int ActionMode_subtitleTextStyle;
-            public static int ActionMode_titleTextStyle;
+            public static int[] ActionMenuView, ActionMode;
+            public static int ActionMode_background, ActionMode_backgroundSplit, ActionMode_closeItemLayout,
+                ActionMode_height, ActionMode_subtitleTextStyle, ActionMode_titleTextStyle;
             public static int[] ActivityChooserView;
-            public static int ActivityChooserView_expandActivityOverflowButtonDrawable;
-            public static int ActivityChooserView_initialActivityCount;
+            public static int ActivityChooserView_expandActivityOverflowButtonDrawable,
+                ActivityChooserView_initialActivityCount;
             public static int[] AlertDialog;
-            public static int AlertDialog_android_layout;
-            public static int AlertDialog_buttonPanelSideLayout;
-            public static int AlertDialog_listItemLayout;
-            public static int AlertDialog_listLayout;
-            public static int AlertDialog_multiChoiceItemLayout;
-            public static int AlertDialog_showTitle;
-            public static int AlertDialog_singleChoiceItemLayout;
+            public static int AlertDialog_android_layout, AlertDialog_buttonPanelSideLayout, AlertDialog_listItemLayout,
+                AlertDialog_listLayout, AlertDialog_multiChoiceItemLayout, AlertDialog_showTitle,
+                AlertDialog_singleChoiceItemLayout;
             public static int[] AppCompatImageView;
-            public static int AppCompatImageView_android_src;
-            public static int AppCompatImageView_srcCompat;
-            public static int AppCompatImageView_tint;
-            public static int AppCompatImageView_tintMode;
+            public static int AppCompatImageView_android_src, AppCompatImageView_srcCompat, AppCompatImageView_tint,
+                AppCompatImageView_tintMode;
             public static int[] AppCompatSeekBar;
-            public static int AppCompatSeekBar_android_thumb;
-            public static int AppCompatSeekBar_tickMark;
-            public static int AppCompatSeekBar_tickMarkTint;
-            public static int AppCompatSeekBar_tickMarkTintMode;
+            public static int AppCompatSeekBar_android_thumb, AppCompatSeekBar_tickMark, AppCompatSeekBar_tickMarkTint,
+                AppCompatSeekBar_tickMarkTintMode;
             public static int[] AppCompatTextHelper;
-            public static int AppCompatTextHelper_android_drawableBottom;
-            public static int AppCompatTextHelper_android_drawableEnd;
-            public static int AppCompatTextHelper_android_drawableLeft;
-            public static int AppCompatTextHelper_android_drawableRight;
-            public static int AppCompatTextHelper_android_drawableStart;
-            public static int AppCompatTextHelper_android_drawableTop;
-            public static int AppCompatTextHelper_android_textAppearance;
+            public static int AppCompatTextHelper_android_drawableBottom, AppCompatTextHelper_android_drawableEnd,
+                AppCompatTextHelper_android_drawableLeft, AppCompatTextHelper_android_drawableRight,
+                AppCompatTextHelper_android_drawableStart, AppCompatTextHelper_android_drawableTop,
+                AppCompatTextHelper_android_textAppearance;
             public static int[] AppCompatTextView;
-            public static int AppCompatTextView_android_textAppearance;
-            public static int AppCompatTextView_autoSizeMaxTextSize;
-            public static int AppCompatTextView_autoSizeMinTextSize;
-            public static int AppCompatTextView_autoSizePresetSizes;
-            public static int AppCompatTextView_autoSizeStepGranularity;
-            public static int AppCompatTextView_autoSizeTextType;
-            public static int AppCompatTextView_fontFamily;
-            public static int AppCompatTextView_textAllCaps;
+            public static int AppCompatTextView_android_textAppearance, AppCompatTextView_autoSizeMaxTextSize,
+                AppCompatTextView_autoSizeMinTextSize, AppCompatTextView_autoSizePresetSizes,
+                AppCompatTextView_autoSizeStepGranularity, AppCompatTextView_autoSizeTextType,
+                AppCompatTextView_fontFamily, AppCompatTextView_textAllCaps;
             public static int[] AppCompatTheme;
-            public static int AppCompatTheme_actionBarDivider;
-            public static int AppCompatTheme_actionBarItemBackground;
-            public static int AppCompatTheme_actionBarPopupTheme;
-            public static int AppCompatTheme_actionBarSize;
-            public static int AppCompatTheme_actionBarSplitStyle;
-            public static int AppCompatTheme_actionBarStyle;
-            public static int AppCompatTheme_actionBarTabBarStyle;
-            public static int AppCompatTheme_actionBarTabStyle;
-            public static int AppCompatTheme_actionBarTabTextStyle;
-            public static int AppCompatTheme_actionBarTheme;
-            public static int AppCompatTheme_actionBarWidgetTheme;
-            public static int AppCompatTheme_actionButtonStyle;
-            public static int AppCompatTheme_actionDropDownStyle;
-            public static int AppCompatTheme_actionMenuTextAppearance;
-            public static int AppCompatTheme_actionMenuTextColor;
-            public static int AppCompatTheme_actionModeBackground;
-            public static int AppCompatTheme_actionModeCloseButtonStyle;
-            public static int AppCompatTheme_actionModeCloseDrawable;
-            public static int AppCompatTheme_actionModeCopyDrawable;
-            public static int AppCompatTheme_actionModeCutDrawable;
-            public static int AppCompatTheme_actionModeFindDrawable;
-            public static int AppCompatTheme_actionModePasteDrawable;
-            public static int AppCompatTheme_actionModePopupWindowStyle;
-            public static int AppCompatTheme_actionModeSelectAllDrawable;
-            public static int AppCompatTheme_actionModeShareDrawable;
-            public static int AppCompatTheme_actionModeSplitBackground;
-            public static int AppCompatTheme_actionModeStyle;
-            public static int AppCompatTheme_actionModeWebSearchDrawable;
-            public static int AppCompatTheme_actionOverflowButtonStyle;
-            public static int AppCompatTheme_actionOverflowMenuStyle;
-            public static int AppCompatTheme_activityChooserViewStyle;
-            public static int AppCompatTheme_alertDialogButtonGroupStyle;
-            public static int AppCompatTheme_alertDialogCenterButtons;
-            public static int AppCompatTheme_alertDialogStyle;
-            public static int AppCompatTheme_alertDialogTheme;
-            public static int AppCompatTheme_android_windowAnimationStyle;
-            public static int AppCompatTheme_android_windowIsFloating;
-            public static int AppCompatTheme_autoCompleteTextViewStyle;
-            public static int AppCompatTheme_borderlessButtonStyle;
-            public static int AppCompatTheme_buttonBarButtonStyle;
-            public static int AppCompatTheme_buttonBarNegativeButtonStyle;
-            public static int AppCompatTheme_buttonBarNeutralButtonStyle;
-            public static int AppCompatTheme_buttonBarPositiveButtonStyle;
-            public static int AppCompatTheme_buttonBarStyle;
-            public static int AppCompatTheme_buttonStyle;
-            public static int AppCompatTheme_buttonStyleSmall;
-            public static int AppCompatTheme_checkboxStyle;
-            public static int AppCompatTheme_checkedTextViewStyle;
-            public static int AppCompatTheme_colorAccent;
-            public static int AppCompatTheme_colorBackgroundFloating;
-            public static int AppCompatTheme_colorButtonNormal;
-            public static int AppCompatTheme_colorControlActivated;
-            public static int AppCompatTheme_colorControlHighlight;
-            public static int AppCompatTheme_colorControlNormal;
-            public static int AppCompatTheme_colorError;
-            public static int AppCompatTheme_colorPrimary;
-            public static int AppCompatTheme_colorPrimaryDark;
-            public static int AppCompatTheme_colorSwitchThumbNormal;
-            public static int AppCompatTheme_controlBackground;
-            public static int AppCompatTheme_dialogPreferredPadding;
-            public static int AppCompatTheme_dialogTheme;
-            public static int AppCompatTheme_dividerHorizontal;
-            public static int AppCompatTheme_dividerVertical;
-            public static int AppCompatTheme_dropDownListViewStyle;
-            public static int AppCompatTheme_dropdownListPreferredItemHeight;
-            public static int AppCompatTheme_editTextBackground;
-            public static int AppCompatTheme_editTextColor;
-            public static int AppCompatTheme_editTextStyle;
-            public static int AppCompatTheme_homeAsUpIndicator;
-            public static int AppCompatTheme_imageButtonStyle;
-            public static int AppCompatTheme_listChoiceBackgroundIndicator;
-            public static int AppCompatTheme_listDividerAlertDialog;
-            public static int AppCompatTheme_listMenuViewStyle;
-            public static int AppCompatTheme_listPopupWindowStyle;
-            public static int AppCompatTheme_listPreferredItemHeight;
-            public static int AppCompatTheme_listPreferredItemHeightLarge;
-            public static int AppCompatTheme_listPreferredItemHeightSmall;
-            public static int AppCompatTheme_listPreferredItemPaddingLeft;
-            public static int AppCompatTheme_listPreferredItemPaddingRight;
-            public static int AppCompatTheme_panelBackground;
-            public static int AppCompatTheme_panelMenuListTheme;
-            public static int AppCompatTheme_panelMenuListWidth;
-            public static int AppCompatTheme_popupMenuStyle;
-            public static int AppCompatTheme_popupWindowStyle;
-            public static int AppCompatTheme_radioButtonStyle;
-            public static int AppCompatTheme_ratingBarStyle;
-            public static int AppCompatTheme_ratingBarStyleIndicator;
-            public static int AppCompatTheme_ratingBarStyleSmall;
-            public static int AppCompatTheme_searchViewStyle;
-            public static int AppCompatTheme_seekBarStyle;
-            public static int AppCompatTheme_selectableItemBackground;
-            public static int AppCompatTheme_selectableItemBackgroundBorderless;
-            public static int AppCompatTheme_spinnerDropDownItemStyle;
-            public static int AppCompatTheme_spinnerStyle;
-            public static int AppCompatTheme_switchStyle;
-            public static int AppCompatTheme_textAppearanceLargePopupMenu;
-            public static int AppCompatTheme_textAppearanceListItem;
-            public static int AppCompatTheme_textAppearanceListItemSecondary;
-            public static int AppCompatTheme_textAppearanceListItemSmall;
-            public static int AppCompatTheme_textAppearancePopupMenuHeader;
-            public static int AppCompatTheme_textAppearanceSearchResultSubtitle;
-            public static int AppCompatTheme_textAppearanceSearchResultTitle;
-            public static int AppCompatTheme_textAppearanceSmallPopupMenu;
-            public static int AppCompatTheme_textColorAlertDialogListItem;
-            public static int AppCompatTheme_textColorSearchUrl;
-            public static int AppCompatTheme_toolbarNavigationButtonStyle;
-            public static int AppCompatTheme_toolbarStyle;
-            public static int AppCompatTheme_tooltipForegroundColor;
-            public static int AppCompatTheme_tooltipFrameBackground;
-            public static int AppCompatTheme_windowActionBar;
-            public static int AppCompatTheme_windowActionBarOverlay;
-            public static int AppCompatTheme_windowActionModeOverlay;
-            public static int AppCompatTheme_windowFixedHeightMajor;
-            public static int AppCompatTheme_windowFixedHeightMinor;
-            public static int AppCompatTheme_windowFixedWidthMajor;
-            public static int AppCompatTheme_windowFixedWidthMinor;
-            public static int AppCompatTheme_windowMinWidthMajor;
-            public static int AppCompatTheme_windowMinWidthMinor;
-            public static int AppCompatTheme_windowNoTitle;
+            public static int AppCompatTheme_actionBarDivider, AppCompatTheme_actionBarItemBackground,
+                AppCompatTheme_actionBarPopupTheme, AppCompatTheme_actionBarSize, AppCompatTheme_actionBarSplitStyle,
+                AppCompatTheme_actionBarStyle, AppCompatTheme_actionBarTabBarStyle, AppCompatTheme_actionBarTabStyle,
+                AppCompatTheme_actionBarTabTextStyle, AppCompatTheme_actionBarTheme, AppCompatTheme_actionBarWidgetTheme,
+                AppCompatTheme_actionButtonStyle, AppCompatTheme_actionDropDownStyle,
+                AppCompatTheme_actionMenuTextAppearance, AppCompatTheme_actionMenuTextColor,
+                AppCompatTheme_actionModeBackground, AppCompatTheme_actionModeCloseButtonStyle,
+                AppCompatTheme_actionModeCloseDrawable, AppCompatTheme_actionModeCopyDrawable,
+                AppCompatTheme_actionModeCutDrawable, AppCompatTheme_actionModeFindDrawable,
+                AppCompatTheme_actionModePasteDrawable, AppCompatTheme_actionModePopupWindowStyle,
+                AppCompatTheme_actionModeSelectAllDrawable, AppCompatTheme_actionModeShareDrawable,
+                AppCompatTheme_actionModeSplitBackground, AppCompatTheme_actionModeStyle,
+                AppCompatTheme_actionModeWebSearchDrawable, AppCompatTheme_actionOverflowButtonStyle,
+                AppCompatTheme_actionOverflowMenuStyle, AppCompatTheme_activityChooserViewStyle,
+                AppCompatTheme_alertDialogButtonGroupStyle, AppCompatTheme_alertDialogCenterButtons,
+                AppCompatTheme_alertDialogStyle, AppCompatTheme_alertDialogTheme,
+                AppCompatTheme_android_windowAnimationStyle, AppCompatTheme_android_windowIsFloating,
+                AppCompatTheme_autoCompleteTextViewStyle, AppCompatTheme_borderlessButtonStyle,
+                AppCompatTheme_buttonBarButtonStyle, AppCompatTheme_buttonBarNegativeButtonStyle,
+                AppCompatTheme_buttonBarNeutralButtonStyle, AppCompatTheme_buttonBarPositiveButtonStyle,
+                AppCompatTheme_buttonBarStyle, AppCompatTheme_buttonStyle, AppCompatTheme_buttonStyleSmall,
+                AppCompatTheme_checkboxStyle, AppCompatTheme_checkedTextViewStyle, AppCompatTheme_colorAccent,
+                AppCompatTheme_colorBackgroundFloating, AppCompatTheme_colorButtonNormal,
+                AppCompatTheme_colorControlActivated, AppCompatTheme_colorControlHighlight,
+                AppCompatTheme_colorControlNormal, AppCompatTheme_colorError, AppCompatTheme_colorPrimary,
+                AppCompatTheme_colorPrimaryDark, AppCompatTheme_colorSwitchThumbNormal, AppCompatTheme_controlBackground,
+                AppCompatTheme_dialogPreferredPadding, AppCompatTheme_dialogTheme, AppCompatTheme_dividerHorizontal,
+                AppCompatTheme_dividerVertical, AppCompatTheme_dropDownListViewStyle,
+                AppCompatTheme_dropdownListPreferredItemHeight, AppCompatTheme_editTextBackground,
+                AppCompatTheme_editTextColor, AppCompatTheme_editTextStyle, AppCompatTheme_homeAsUpIndicator,
+                AppCompatTheme_imageButtonStyle, AppCompatTheme_listChoiceBackgroundIndicator,
+                AppCompatTheme_listDividerAlertDialog, AppCompatTheme_listMenuViewStyle,
+                AppCompatTheme_listPopupWindowStyle, AppCompatTheme_listPreferredItemHeight,
+                AppCompatTheme_listPreferredItemHeightLarge, AppCompatTheme_listPreferredItemHeightSmall,
+                AppCompatTheme_listPreferredItemPaddingLeft, AppCompatTheme_listPreferredItemPaddingRight,
+                AppCompatTheme_panelBackground, AppCompatTheme_panelMenuListTheme, AppCompatTheme_panelMenuListWidth,
+                AppCompatTheme_popupMenuStyle, AppCompatTheme_popupWindowStyle, AppCompatTheme_radioButtonStyle,
+                AppCompatTheme_ratingBarStyle, AppCompatTheme_ratingBarStyleIndicator,
+                AppCompatTheme_ratingBarStyleSmall, AppCompatTheme_searchViewStyle, AppCompatTheme_seekBarStyle,
+                AppCompatTheme_selectableItemBackground, AppCompatTheme_selectableItemBackgroundBorderless,
+                AppCompatTheme_spinnerDropDownItemStyle, AppCompatTheme_spinnerStyle, AppCompatTheme_switchStyle,
+                AppCompatTheme_textAppearanceLargePopupMenu, AppCompatTheme_textAppearanceListItem,
+                AppCompatTheme_textAppearanceListItemSecondary, AppCompatTheme_textAppearanceListItemSmall,
+                AppCompatTheme_textAppearancePopupMenuHeader, AppCompatTheme_textAppearanceSearchResultSubtitle,
+                AppCompatTheme_textAppearanceSearchResultTitle, AppCompatTheme_textAppearanceSmallPopupMenu,
+                AppCompatTheme_textColorAlertDialogListItem, AppCompatTheme_textColorSearchUrl,
+                AppCompatTheme_toolbarNavigationButtonStyle, AppCompatTheme_toolbarStyle,
+                AppCompatTheme_tooltipForegroundColor, AppCompatTheme_tooltipFrameBackground,
+                AppCompatTheme_windowActionBar, AppCompatTheme_windowActionBarOverlay,
+                AppCompatTheme_windowActionModeOverlay, AppCompatTheme_windowFixedHeightMajor,
+                AppCompatTheme_windowFixedHeightMinor, AppCompatTheme_windowFixedWidthMajor,
+                AppCompatTheme_windowFixedWidthMinor, AppCompatTheme_windowMinWidthMajor,
+                AppCompatTheme_windowMinWidthMinor, AppCompatTheme_windowNoTitle;
             public static int[] ButtonBarLayout;
             public static int ButtonBarLayout_allowStacking;
             public static int[] ColorStateListItem;
-            public static int ColorStateListItem_alpha;
-            public static int ColorStateListItem_android_alpha;
-            public static int ColorStateListItem_android_color;
+            public static int ColorStateListItem_alpha, ColorStateListItem_android_alpha,
+                ColorStateListItem_android_color;
             public static int[] CompoundButton;
-            public static int CompoundButton_android_button;
-            public static int CompoundButton_buttonTint;
-            public static int CompoundButton_buttonTintMode;
+            public static int CompoundButton_android_button, CompoundButton_buttonTint, CompoundButton_buttonTintMode;
             public static int[] DrawerArrowToggle;
-            public static int DrawerArrowToggle_arrowHeadLength;
-            public static int DrawerArrowToggle_arrowShaftLength;
-            public static int DrawerArrowToggle_barLength;
-            public static int DrawerArrowToggle_color;
-            public static int DrawerArrowToggle_drawableSize;
-            public static int DrawerArrowToggle_gapBetweenBars;
-            public static int DrawerArrowToggle_spinBars;
-            public static int DrawerArrowToggle_thickness;
+            public static int DrawerArrowToggle_arrowHeadLength, DrawerArrowToggle_arrowShaftLength,
+                DrawerArrowToggle_barLength, DrawerArrowToggle_color, DrawerArrowToggle_drawableSize,
+                DrawerArrowToggle_gapBetweenBars, DrawerArrowToggle_spinBars, DrawerArrowToggle_thickness;
             public static int[] FontFamily;
-            public static int FontFamily_fontProviderAuthority;
-            public static int FontFamily_fontProviderCerts;
-            public static int FontFamily_fontProviderFetchStrategy;
-            public static int FontFamily_fontProviderFetchTimeout;
-            public static int FontFamily_fontProviderPackage;
-            public static int FontFamily_fontProviderQuery;
+            public static int FontFamily_fontProviderAuthority, FontFamily_fontProviderCerts,
+                FontFamily_fontProviderFetchStrategy, FontFamily_fontProviderFetchTimeout,
+                FontFamily_fontProviderPackage, FontFamily_fontProviderQuery;
             public static int[] FontFamilyFont;
-            public static int FontFamilyFont_android_font;
-            public static int FontFamilyFont_android_fontStyle;
-            public static int FontFamilyFont_android_fontWeight;
-            public static int FontFamilyFont_font;
-            public static int FontFamilyFont_fontStyle;
-            public static int FontFamilyFont_fontWeight;
+            public static int FontFamilyFont_android_font, FontFamilyFont_android_fontStyle,
+                FontFamilyFont_android_fontWeight, FontFamilyFont_font, FontFamilyFont_fontStyle,
+                FontFamilyFont_fontWeight;
             public static int[] LinearLayoutCompat;
-            public static int LinearLayoutCompat_android_baselineAligned;
-            public static int LinearLayoutCompat_android_baselineAlignedChildIndex;
-            public static int LinearLayoutCompat_android_gravity;
-            public static int LinearLayoutCompat_android_orientation;
-            public static int LinearLayoutCompat_android_weightSum;
-            public static int LinearLayoutCompat_divider;
-            public static int LinearLayoutCompat_dividerPadding;
-            public static int LinearLayoutCompat_measureWithLargestChild;
-            public static int LinearLayoutCompat_showDividers;
+            public static int LinearLayoutCompat_android_baselineAligned,
+                LinearLayoutCompat_android_baselineAlignedChildIndex, LinearLayoutCompat_android_gravity,
+                LinearLayoutCompat_android_orientation, LinearLayoutCompat_android_weightSum, LinearLayoutCompat_divider,
+                LinearLayoutCompat_dividerPadding, LinearLayoutCompat_measureWithLargestChild,
+                LinearLayoutCompat_showDividers;
             public static int[] LinearLayoutCompat_Layout;
-            public static int LinearLayoutCompat_Layout_android_layout_gravity;
-            public static int LinearLayoutCompat_Layout_android_layout_height;
-            public static int LinearLayoutCompat_Layout_android_layout_weight;
-            public static int LinearLayoutCompat_Layout_android_layout_width;
+            public static int LinearLayoutCompat_Layout_android_layout_gravity,
+                LinearLayoutCompat_Layout_android_layout_height, LinearLayoutCompat_Layout_android_layout_weight,
+                LinearLayoutCompat_Layout_android_layout_width;
             public static int[] ListPopupWindow;
-            public static int ListPopupWindow_android_dropDownHorizontalOffset;
-            public static int ListPopupWindow_android_dropDownVerticalOffset;
+            public static int ListPopupWindow_android_dropDownHorizontalOffset,
+                ListPopupWindow_android_dropDownVerticalOffset;
             public static int[] MenuGroup;
-            public static int MenuGroup_android_checkableBehavior;
-            public static int MenuGroup_android_enabled;
-            public static int MenuGroup_android_id;
-            public static int MenuGroup_android_menuCategory;
-            public static int MenuGroup_android_orderInCategory;
-            public static int MenuGroup_android_visible;
+            public static int MenuGroup_android_checkableBehavior, MenuGroup_android_enabled, MenuGroup_android_id,
+                MenuGroup_android_menuCategory, MenuGroup_android_orderInCategory, MenuGroup_android_visible;
             public static int[] MenuItem;
-            public static int MenuItem_actionLayout;
-            public static int MenuItem_actionProviderClass;
-            public static int MenuItem_actionViewClass;
-            public static int MenuItem_alphabeticModifiers;
-            public static int MenuItem_android_alphabeticShortcut;
-            public static int MenuItem_android_checkable;
-            public static int MenuItem_android_checked;
-            public static int MenuItem_android_enabled;
-            public static int MenuItem_android_icon;
-            public static int MenuItem_android_id;
-            public static int MenuItem_android_menuCategory;
-            public static int MenuItem_android_numericShortcut;
-            public static int MenuItem_android_onClick;
-            public static int MenuItem_android_orderInCategory;
-            public static int MenuItem_android_title;
-            public static int MenuItem_android_titleCondensed;
-            public static int MenuItem_android_visible;
-            public static int MenuItem_contentDescription;
-            public static int MenuItem_iconTint;
-            public static int MenuItem_iconTintMode;
-            public static int MenuItem_numericModifiers;
-            public static int MenuItem_showAsAction;
-            public static int MenuItem_tooltipText;
+            public static int MenuItem_actionLayout, MenuItem_actionProviderClass, MenuItem_actionViewClass,
+                MenuItem_alphabeticModifiers, MenuItem_android_alphabeticShortcut, MenuItem_android_checkable,
+                MenuItem_android_checked, MenuItem_android_enabled, MenuItem_android_icon, MenuItem_android_id,
+                MenuItem_android_menuCategory, MenuItem_android_numericShortcut, MenuItem_android_onClick,
+                MenuItem_android_orderInCategory, MenuItem_android_title, MenuItem_android_titleCondensed,
+                MenuItem_android_visible, MenuItem_contentDescription, MenuItem_iconTint, MenuItem_iconTintMode,
+                MenuItem_numericModifiers, MenuItem_showAsAction, MenuItem_tooltipText;
             public static int[] MenuView;
-            public static int MenuView_android_headerBackground;
-            public static int MenuView_android_horizontalDivider;
-            public static int MenuView_android_itemBackground;
-            public static int MenuView_android_itemIconDisabledAlpha;
-            public static int MenuView_android_itemTextAppearance;
-            public static int MenuView_android_verticalDivider;
-            public static int MenuView_android_windowAnimationStyle;
-            public static int MenuView_preserveIconSpacing;
-            public static int MenuView_subMenuArrow;
+            public static int MenuView_android_headerBackground, MenuView_android_horizontalDivider,
+                MenuView_android_itemBackground, MenuView_android_itemIconDisabledAlpha,
+                MenuView_android_itemTextAppearance, MenuView_android_verticalDivider,
+                MenuView_android_windowAnimationStyle, MenuView_preserveIconSpacing, MenuView_subMenuArrow;
             public static int[] PopupWindow;
-            public static int PopupWindow_android_popupAnimationStyle;
-            public static int PopupWindow_android_popupBackground;
-            public static int PopupWindow_overlapAnchor;
+            public static int PopupWindow_android_popupAnimationStyle, PopupWindow_android_popupBackground,
+                PopupWindow_overlapAnchor;
             public static int[] PopupWindowBackgroundState;
             public static int PopupWindowBackgroundState_state_above_anchor;
             public static int[] RecycleListView;
-            public static int RecycleListView_paddingBottomNoButtons;
-            public static int RecycleListView_paddingTopNoTitle;
+            public static int RecycleListView_paddingBottomNoButtons, RecycleListView_paddingTopNoTitle;
             public static int[] SearchView;
-            public static int SearchView_android_focusable;
-            public static int SearchView_android_imeOptions;
-            public static int SearchView_android_inputType;
-            public static int SearchView_android_maxWidth;
-            public static int SearchView_closeIcon;
-            public static int SearchView_commitIcon;
-            public static int SearchView_defaultQueryHint;
-            public static int SearchView_goIcon;
-            public static int SearchView_iconifiedByDefault;
-            public static int SearchView_layout;
-            public static int SearchView_queryBackground;
-            public static int SearchView_queryHint;
-            public static int SearchView_searchHintIcon;
-            public static int SearchView_searchIcon;
-            public static int SearchView_submitBackground;
-            public static int SearchView_suggestionRowLayout;
-            public static int SearchView_voiceIcon;
+            public static int SearchView_android_focusable, SearchView_android_imeOptions, SearchView_android_inputType,
+                SearchView_android_maxWidth, SearchView_closeIcon, SearchView_commitIcon, SearchView_defaultQueryHint,
+                SearchView_goIcon, SearchView_iconifiedByDefault, SearchView_layout, SearchView_queryBackground,
+                SearchView_queryHint, SearchView_searchHintIcon, SearchView_searchIcon, SearchView_submitBackground,
+                SearchView_suggestionRowLayout, SearchView_voiceIcon;
             public static int[] Spinner;
-            public static int Spinner_android_dropDownWidth;
-            public static int Spinner_android_entries;
-            public static int Spinner_android_popupBackground;
-            public static int Spinner_android_prompt;
-            public static int Spinner_popupTheme;
+            public static int Spinner_android_dropDownWidth, Spinner_android_entries, Spinner_android_popupBackground,
+                Spinner_android_prompt, Spinner_popupTheme;
             public static int[] SwitchCompat;
-            public static int SwitchCompat_android_textOff;
-            public static int SwitchCompat_android_textOn;
-            public static int SwitchCompat_android_thumb;
-            public static int SwitchCompat_showText;
-            public static int SwitchCompat_splitTrack;
-            public static int SwitchCompat_switchMinWidth;
-            public static int SwitchCompat_switchPadding;
-            public static int SwitchCompat_switchTextAppearance;
-            public static int SwitchCompat_thumbTextPadding;
-            public static int SwitchCompat_thumbTint;
-            public static int SwitchCompat_thumbTintMode;
-            public static int SwitchCompat_track;
-            public static int SwitchCompat_trackTint;
-            public static int SwitchCompat_trackTintMode;
+            public static int SwitchCompat_android_textOff, SwitchCompat_android_textOn, SwitchCompat_android_thumb,
+                SwitchCompat_showText, SwitchCompat_splitTrack, SwitchCompat_switchMinWidth, SwitchCompat_switchPadding,
+                SwitchCompat_switchTextAppearance, SwitchCompat_thumbTextPadding, SwitchCompat_thumbTint,
+                SwitchCompat_thumbTintMode, SwitchCompat_track, SwitchCompat_trackTint, SwitchCompat_trackTintMode;
             public static int[] TextAppearance;
-            public static int TextAppearance_android_fontFamily;
-            public static int TextAppearance_android_shadowColor;
-            public static int TextAppearance_android_shadowDx;
-            public static int TextAppearance_android_shadowDy;
-            public static int TextAppearance_android_shadowRadius;
-            public static int TextAppearance_android_textColor;
-            public static int TextAppearance_android_textColorHint;
-            public static int TextAppearance_android_textColorLink;
-            public static int TextAppearance_android_textSize;
-            public static int TextAppearance_android_textStyle;
-            public static int TextAppearance_android_typeface;
-            public static int TextAppearance_fontFamily;
-            public static int TextAppearance_textAllCaps;
+            public static int TextAppearance_android_fontFamily, TextAppearance_android_shadowColor,
+                TextAppearance_android_shadowDx, TextAppearance_android_shadowDy, TextAppearance_android_shadowRadius,
+                TextAppearance_android_textColor, TextAppearance_android_textColorHint,
+                TextAppearance_android_textColorLink, TextAppearance_android_textSize, TextAppearance_android_textStyle,
+                TextAppearance_android_typeface, TextAppearance_fontFamily, TextAppearance_textAllCaps;
             public static int[] Toolbar;
-            public static int Toolbar_android_gravity;
-            public static int Toolbar_android_minHeight;
-            public static int Toolbar_buttonGravity;
-            public static int Toolbar_collapseContentDescription;
-            public static int Toolbar_collapseIcon;
-            public static int Toolbar_contentInsetEnd;
-            public static int Toolbar_contentInsetEndWithActions;
-            public static int Toolbar_contentInsetLeft;
-            public static int Toolbar_contentInsetRight;
-            public static int Toolbar_contentInsetStart;
-            public static int Toolbar_contentInsetStartWithNavigation;
-            public static int Toolbar_logo;
-            public static int Toolbar_logoDescription;
-            public static int Toolbar_maxButtonHeight;
-            public static int Toolbar_navigationContentDescription;
-            public static int Toolbar_navigationIcon;
-            public static int Toolbar_popupTheme;
-            public static int Toolbar_subtitle;
-            public static int Toolbar_subtitleTextAppearance;
-            public static int Toolbar_subtitleTextColor;
-            public static int Toolbar_title;
-            public static int Toolbar_titleMargin;
-            public static int Toolbar_titleMarginBottom;
-            public static int Toolbar_titleMarginEnd;
-            public static int Toolbar_titleMarginStart;
-            public static int Toolbar_titleMarginTop;
-            public static int Toolbar_titleMargins;
-            public static int Toolbar_titleTextAppearance;
-            public static int Toolbar_titleTextColor;
+            public static int Toolbar_android_gravity, Toolbar_android_minHeight, Toolbar_buttonGravity,
+                Toolbar_collapseContentDescription, Toolbar_collapseIcon, Toolbar_contentInsetEnd,
+                Toolbar_contentInsetEndWithActions, Toolbar_contentInsetLeft, Toolbar_contentInsetRight,
+                Toolbar_contentInsetStart, Toolbar_contentInsetStartWithNavigation, Toolbar_logo,
+                Toolbar_logoDescription, Toolbar_maxButtonHeight, Toolbar_navigationContentDescription,
+                Toolbar_navigationIcon, Toolbar_popupTheme, Toolbar_subtitle, Toolbar_subtitleTextAppearance,
+                Toolbar_subtitleTextColor, Toolbar_title, Toolbar_titleMargin, Toolbar_titleMarginBottom,
+                Toolbar_titleMarginEnd, Toolbar_titleMarginStart, Toolbar_titleMarginTop, Toolbar_titleMargins,
+                Toolbar_titleTextAppearance, Toolbar_titleTextColor;
             public static int[] View;
-            public static int View_android_focusable;
-            public static int View_android_theme;
-            public static int View_paddingEnd;
-            public static int View_paddingStart;
-            public static int View_theme;
+            public static int View_android_focusable, View_android_theme, View_paddingEnd, View_paddingStart, View_theme;
             public static int[] ViewBackgroundHelper;
-            public static int ViewBackgroundHelper_android_background;
-            public static int ViewBackgroundHelper_backgroundTint;
-            public static int ViewBackgroundHelper_backgroundTintMode;
+            public static int ViewBackgroundHelper_android_background, ViewBackgroundHelper_backgroundTint,
+                ViewBackgroundHelper_backgroundTintMode;
             public static int[] ViewStubCompat;
-            public static int ViewStubCompat_android_id;
-            public static int ViewStubCompat_android_inflatedId;
-            public static int ViewStubCompat_android_layout;
+            public static int ViewStubCompat_android_id, ViewStubCompat_android_inflatedId,
+                ViewStubCompat_android_layout;
         }
     }
 }
