@@ -351,7 +351,7 @@ namespace LandaDex
                             ClearFields(FindViewById<ScrollView>(Resource.Id.scrollView));
                             filePath = new List<string>();
                             grdImages.RemoveAllViews();
-                            UIDNo = string.Empty;
+                            this.UIDNo = string.Empty;
                         }
                         else
                         {
@@ -361,7 +361,7 @@ namespace LandaDex
                             ClearFields(FindViewById<ScrollView>(Resource.Id.scrollView));
                             filePath = new List<string>();
                             grdImages.RemoveAllViews();
-                            UIDNo = string.Empty;
+                            this.UIDNo = string.Empty;
                         }
                     }
                     else

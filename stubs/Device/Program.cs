@@ -122,8 +122,8 @@ static class Program
             case ListView list:
                 text += Enumerable.Range(0, list.Adapter?.Count ?? 0).Aggregate("", (s, i) => s + "\n      " + list.Adapter.GetItem(i));
                 break;
-            case ViewGroup group when group.ChildCount > 0 && view is GridLayout:
-                text += $" {group.ChildCount} children";
+            case GridLayout grid:
+                text += $" {grid.ChildCount} children";
                 break;
         }
         return text;

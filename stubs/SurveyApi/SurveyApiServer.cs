@@ -30,6 +30,7 @@ namespace SurveyApi
         private readonly string prefix;
         private readonly string basePath;
         private HttpListener listener;
+        private CancellationTokenSource stopping;
         private Thread loopThread;
 
         public SurveyApiServer(string baseUrl = "http://localhost:5080/api", string tablesPath = null)
@@ -49,8 +50,10 @@ namespace SurveyApi
             var newListener = new HttpListener();
             newListener.Prefixes.Add(prefix);
             newListener.Start();
+            var newStopping = new CancellationTokenSource();
             listener = newListener;
-            loopThread = new Thread(() => Loop(newListener)) { IsBackground = true, Name = "SurveyApi" };
+            stopping = newStopping;
+            loopThread = new Thread(() => Loop(newListener, newStopping.Token)) { IsBackground = true, Name = "SurveyApi" };
             loopThread.Start();
         }
 
@@ -58,18 +61,22 @@ namespace SurveyApi
         public void Stop()
         {
             var oldListener = listener;
+            var oldStopping = stopping;
             var oldThread = loopThread;
             listener = null;
+            stopping = null;
             loopThread = null;
             if (oldListener == null)
             {
                 return;
             }
+            oldStopping.Cancel();
             oldListener.Close();
-            if (oldThread != null && oldThread != Thread.CurrentThread)
+            if (oldThread != Thread.CurrentThread)
             {
                 oldThread.Join();
             }
+            oldStopping.Dispose();
         }
 
         public void Dispose()
@@ -112,18 +119,22 @@ namespace SurveyApi
             }
         }
 
-        private void Loop(HttpListener source)
+        // The wait for the next request also ends on Stop: a listener closed just as a wait begins
+        // may never complete that wait.
+        private void Loop(HttpListener source, CancellationToken stopToken)
         {
-            while (source.IsListening)
+            while (!stopToken.IsCancellationRequested)
             {
                 HttpListenerContext context;
                 try
                 {
-                    context = source.GetContext();
+                    var next = source.GetContextAsync();
+                    next.Wait(stopToken);
+                    context = next.Result;
                 }
                 catch (Exception)
                 {
-                    // Closing the listener ends GetContext; anything else, try again.
+                    // Stopped, or a failed accept: the loop condition decides.
                     continue;
                 }
                 Handle(context);
