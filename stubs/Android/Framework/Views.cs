@@ -191,6 +191,7 @@ namespace Android.Widget
         public TextView(Context context) : base(context) { }
         public string Text { get; set; } = string.Empty;
         public string Hint { get; set; }
+        public string InputType { get; set; }
     }
 
     public class EditText : TextView

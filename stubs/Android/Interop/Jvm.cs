@@ -192,10 +192,9 @@ namespace StandIn
             var java = JavaSide(target);
             if (java != null)
                 return Invoke(java.GetType(), java, name, args);
-            var self = Get(target) ?? throw new NullReferenceException("Java call " + name + " on a null object");
-            if (self is Java.Lang.Object peer)
+            if (Get(target) is Java.Lang.Object peer)
                 return CallPeer(peer, name, signature, args);
-            return Invoke(self.GetType(), self, name, args);
+            throw new NullReferenceException("Java call " + name + " on no Java object");
         }
 
         public static object CallStatic(string className, string name, string signature, params object[] args)

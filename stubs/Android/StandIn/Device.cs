@@ -267,6 +267,7 @@ namespace StandIn
             {
                 text.Text = (string)element.Attribute(android + "text") ?? string.Empty;
                 text.Hint = (string)element.Attribute(android + "hint");
+                text.InputType = (string)element.Attribute(android + "inputType");
             }
             foreach (var child in element.Elements())
                 ((ViewGroup)view).AddView(Build(child, context));
@@ -306,9 +307,13 @@ namespace StandIn
             return Views().FirstOrDefault(v => IdName(v) == idName) ?? throw new InvalidOperationException("No view " + idName + " on this screen.");
         }
 
+        /// <summary>Types into a field; the keyboard of a number field has digits only.</summary>
         public static void Type(string idName, string text)
         {
-            ((TextView)Find(idName)).Text = text;
+            var field = (TextView)Find(idName);
+            if (field.InputType == "number" && !text.All(char.IsDigit))
+                throw new InvalidOperationException("The keyboard of " + idName + " has digits only.");
+            field.Text = text;
         }
 
         public static void Tap(string idName)
