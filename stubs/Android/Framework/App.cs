@@ -132,9 +132,6 @@ namespace Android.App
     {
         View content;
 
-        public Intent Intent { get; internal set; }
-        public bool IsFinishing { get; private set; }
-        public string Title { get; set; }
         public FragmentManager FragmentManager { get; } = new FragmentManager();
         public LayoutInflater LayoutInflater => new LayoutInflater(this);
 
@@ -166,7 +163,6 @@ namespace Android.App
 
         public virtual void Finish()
         {
-            IsFinishing = true;
             Device.Finished(this);
         }
 
@@ -204,11 +200,9 @@ namespace Android.App
 
     public class Dialog : Java.Lang.Object
     {
-        public Dialog(Context context) { Context = context; }
-        public Context Context { get; }
+        public Dialog(Context context) { }
         public bool IsShowing { get; private set; }
         public bool Cancelable { get; private set; } = true;
-        public event EventHandler CancelEvent;
 
         public void SetCancelable(bool flag)
         {
@@ -232,7 +226,6 @@ namespace Android.App
             if (!Cancelable)
                 return;
             Dismiss();
-            CancelEvent?.Invoke(this, EventArgs.Empty);
         }
     }
 }

@@ -17,7 +17,7 @@ namespace Android.Graphics
         public bool Compress(CompressFormat format, int quality, Stream stream)
         {
             using (var image = SKImage.FromBitmap(Pixels))
-            using (var data = image.Encode(format == CompressFormat.Png ? SKEncodedImageFormat.Png : SKEncodedImageFormat.Jpeg, quality))
+            using (var data = image.Encode(SKEncodedImageFormat.Jpeg, quality))
                 data.SaveTo(stream);
             return true;
         }
@@ -25,7 +25,6 @@ namespace Android.Graphics
         public enum CompressFormat
         {
             Jpeg,
-            Png,
         }
     }
 

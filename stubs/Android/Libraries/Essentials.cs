@@ -7,12 +7,9 @@ namespace Xamarin.Essentials
 {
     public static class Platform
     {
-        /// <summary>The activity the library was initialised with.</summary>
-        public static Android.App.Activity CurrentActivity { get; private set; }
-
+        /// <summary>Nothing to set up on this device.</summary>
         public static void Init(Android.App.Activity activity, Android.OS.Bundle bundle)
         {
-            CurrentActivity = activity;
         }
     }
 

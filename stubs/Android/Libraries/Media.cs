@@ -14,8 +14,6 @@ namespace Plugin.Media.Abstractions
         Medium,
         Large,
         Full,
-        Custom,
-        MaxWidthHeight,
     }
 
     public class StoreCameraMediaOptions
@@ -25,7 +23,6 @@ namespace Plugin.Media.Abstractions
         public bool AllowCropping { get; set; }
         public int CompressionQuality { get; set; } = 100;
         public PhotoSize PhotoSize { get; set; } = PhotoSize.Full;
-        public int CustomPhotoSize { get; set; } = 100;
     }
 
     public class MediaFile : IDisposable
@@ -60,7 +57,7 @@ namespace Plugin.Media
                 return Task.FromResult<MediaFile>(null);
             var directory = Path.Combine(PhotosRoot, options.Directory ?? string.Empty);
             System.IO.Directory.CreateDirectory(directory);
-            var path = Path.Combine(directory, options.Name ?? DateTime.Now.ToFileTimeUtc() + ".jpg");
+            var path = Path.Combine(directory, options.Name);
             using (var source = StandIn.Device.CameraFile != null ? SKBitmap.Decode(StandIn.Device.CameraFile) : SensorPicture())
             {
                 if (source == null)
@@ -83,7 +80,6 @@ namespace Plugin.Media
                 case PhotoSize.Small: return 25;
                 case PhotoSize.Medium: return 50;
                 case PhotoSize.Large: return 75;
-                case PhotoSize.Custom: return options.CustomPhotoSize;
                 default: return 100;
             }
         }

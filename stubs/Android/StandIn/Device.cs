@@ -107,7 +107,6 @@ namespace StandIn
                 if (ExitCode != null)
                     return;
                 var activity = (Activity)Activator.CreateInstance(intent.Component);
-                activity.Intent = intent;
                 Activities.Add(activity);
                 activity.Create();
             }, 0);
