@@ -228,7 +228,7 @@ namespace StandIn
 
         static string NameOf(string kind, int id)
         {
-            return designer.GetNestedType(kind).GetFields().First(f => f.IsLiteral || f.IsStatic ? Equals(f.GetValue(null), id) : false).Name;
+            return designer.GetNestedType(kind).GetFields().FirstOrDefault(f => Equals(f.GetValue(null), id))?.Name;
         }
 
         static int IdOf(string kind, string name)
@@ -298,7 +298,7 @@ namespace StandIn
 
         public static string IdName(View view)
         {
-            return view.Id == 0 ? null : designer.GetNestedType("Id").GetFields().FirstOrDefault(f => Equals(f.GetValue(null), view.Id))?.Name;
+            return view.Id == 0 ? null : NameOf("Id", view.Id);
         }
 
         public static View Find(string idName)
