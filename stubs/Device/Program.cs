@@ -68,7 +68,8 @@ static class Program
                 Device.CameraFile = words.Length > 1 && !Device.CameraCancels ? Rest(words, 1) : null;
                 break;
             case "wait": Device.Wait(int.Parse(words[1])); break;
-            default: throw new InvalidOperationException("Commands: show, type ID TEXT, tap ID, pick ID ITEM, menu TITLE, dialog BUTTON, back, gps LAT LON | gps off, camera [FILE.jpg | cancel], wait MS, quit");
+            case "launch": Device.Launch(typeof(LandaDex.MainActivity).Assembly); break;
+            default: throw new InvalidOperationException("Commands: show, type ID TEXT, tap ID, pick ID ITEM, menu TITLE, dialog BUTTON, back, gps LAT LON | gps off, camera [FILE.jpg | cancel], wait MS, launch, quit");
         }
     }
 
