@@ -10,7 +10,7 @@ using StandIn;
 
 static class Program
 {
-    static int toasts, messages, dialogs, progress, intros, screens;
+    static int toasts, messages, intros, screens;
 
     static void Main()
     {
@@ -103,7 +103,7 @@ static class Program
             Console.WriteLine($"  dialog: {dialog.Title}: {dialog.Message} [{string.Join("] [", dialog.Buttons)}]");
         if (Device.ExitCode != null)
             Console.WriteLine("  the app exited with code " + Device.ExitCode);
-        (toasts, messages, screens, intros, progress, dialogs) = (Device.Toasts.Count, Device.Messages.Count, Device.SystemScreens.Count, Device.Intros.Count, Device.ProgressDialogs.Count, Device.Dialogs.Count);
+        (toasts, messages, screens, intros) = (Device.Toasts.Count, Device.Messages.Count, Device.SystemScreens.Count, Device.Intros.Count);
     }
 
     static string Describe(string id, View view)

@@ -18,13 +18,6 @@ namespace SurveyApi
     /// </summary>
     public class SurveyApiServer : IDisposable
     {
-        // Property names of AppSurveyModel; a saved body keeps these spellings whatever case it used.
-        private static readonly string[] SurveyColumns =
-        {
-            "CreatedBy", "CreatedDate", "Block", "BlockId", "Latitude", "Longitude", "Mobile", "Remarks",
-            "Images", "PropertyNo", "OwnerName", "PtrId", "UIDNo", "WsId"
-        };
-
         private readonly object tablesLock = new object();
         private readonly Dictionary<string, JArray> tables;
         private readonly string prefix;
@@ -33,11 +26,11 @@ namespace SurveyApi
         private CancellationTokenSource stopping;
         private Thread loopThread;
 
-        public SurveyApiServer(string baseUrl = "http://localhost:5080/api", string tablesPath = null)
+        public SurveyApiServer(string baseUrl = "http://localhost:5080/api")
         {
             prefix = baseUrl.TrimEnd('/') + "/";
             basePath = new Uri(prefix).AbsolutePath;
-            tables = LoadTables(tablesPath ?? Path.Combine(AppContext.BaseDirectory, "tables.json"));
+            tables = LoadTables(Path.Combine(AppContext.BaseDirectory, "tables.json"));
         }
 
         /// <summary>Starts listening on the base URL; requests are served until Stop.</summary>
@@ -47,36 +40,26 @@ namespace SurveyApi
             {
                 throw new InvalidOperationException("The server is already started.");
             }
-            var newListener = new HttpListener();
-            newListener.Prefixes.Add(prefix);
-            newListener.Start();
-            var newStopping = new CancellationTokenSource();
-            listener = newListener;
-            stopping = newStopping;
-            loopThread = new Thread(() => Loop(newListener, newStopping.Token)) { IsBackground = true, Name = "SurveyApi" };
+            listener = new HttpListener();
+            listener.Prefixes.Add(prefix);
+            listener.Start();
+            stopping = new CancellationTokenSource();
+            loopThread = new Thread(Loop) { IsBackground = true, Name = "SurveyApi" };
             loopThread.Start();
         }
 
         /// <summary>Stops listening; the URL is free again for another server.</summary>
         public void Stop()
         {
-            var oldListener = listener;
-            var oldStopping = stopping;
-            var oldThread = loopThread;
-            listener = null;
-            stopping = null;
-            loopThread = null;
-            if (oldListener == null)
+            if (listener == null)
             {
                 return;
             }
-            oldStopping.Cancel();
-            oldListener.Close();
-            if (oldThread != Thread.CurrentThread)
-            {
-                oldThread.Join();
-            }
-            oldStopping.Dispose();
+            stopping.Cancel();
+            listener.Close();
+            loopThread.Join();
+            stopping.Dispose();
+            listener = null;
         }
 
         public void Dispose()
@@ -121,14 +104,15 @@ namespace SurveyApi
 
         // The wait for the next request also ends on Stop: a listener closed just as a wait begins
         // may never complete that wait.
-        private void Loop(HttpListener source, CancellationToken stopToken)
+        private void Loop()
         {
+            var stopToken = stopping.Token;
             while (!stopToken.IsCancellationRequested)
             {
                 HttpListenerContext context;
                 try
                 {
-                    var next = source.GetContextAsync();
+                    var next = listener.GetContextAsync();
                     next.Wait(stopToken);
                     context = next.Result;
                 }
@@ -273,15 +257,7 @@ namespace SurveyApi
                 ReplyJson(context, Response(false, "UIDNo is required"));
                 return;
             }
-            var row = new JObject();
-            foreach (var property in body.Properties())
-            {
-                string name = SurveyColumns.FirstOrDefault(c => Same(c, property.Name)) ?? property.Name;
-                if (!Same(name, "Id"))
-                {
-                    row[name] = property.Value;
-                }
-            }
+            body.Property("Id", StringComparison.OrdinalIgnoreCase)?.Remove();
             bool duplicate;
             lock (tablesLock)
             {
@@ -290,8 +266,8 @@ namespace SurveyApi
                 if (!duplicate)
                 {
                     int nextId = rows.OfType<JObject>().Select(r => r.Value<int?>("Id") ?? 0).DefaultIfEmpty(0).Max() + 1;
-                    row.AddFirst(new JProperty("Id", nextId));
-                    rows.Add(row);
+                    body.AddFirst(new JProperty("Id", nextId));
+                    rows.Add(body);
                 }
             }
             if (duplicate)

@@ -155,8 +155,6 @@ namespace Android.Widget
 
     public class Toast : Java.Lang.Object
     {
-        IntPtr view;
-
         public Toast(Context context) { Context = context; }
 
         public Context Context { get; }
@@ -164,16 +162,9 @@ namespace Android.Widget
         public string Text { get; private set; }
 
         /// <summary>Kept as the Java object's handle: reading it gives that object's binding type.</summary>
-        public View View
-        {
-            get { return GetObject<View>(view, JniHandleOwnership.DoNotTransfer); }
-            set { view = value?.Handle ?? IntPtr.Zero; }
-        }
+        public View View => GetObject<View>(ViewHandle, JniHandleOwnership.DoNotTransfer);
 
-        internal IntPtr ViewHandle
-        {
-            set { view = value; }
-        }
+        internal IntPtr ViewHandle { get; set; }
 
         public void SetText(string text)
         {

@@ -3,7 +3,6 @@
 // lets tests and the Device program act like a user (type, tap, pick, menu, dialog, back).
 using System;
 using System.Collections.Generic;
-
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -14,7 +13,6 @@ using Android.Content;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using Java.Interop;
 
 namespace StandIn
 {
@@ -76,12 +74,11 @@ namespace StandIn
             Spotlight.SpotlightView.Forget();
         }
 
-        /// <summary>Starts the app as the launcher does: type registrations, resource ids, then the MainLauncher activity.</summary>
+        /// <summary>Starts the app as the launcher does: resource ids, then the MainLauncher activity.</summary>
         public static void Launch(Assembly app)
         {
             uiThread = Environment.CurrentManagedThreadId;
             ExitCode = null;
-            TypeManager.RegisterLoadedAssemblies();
             designer = app.GetType(app.GetCustomAttribute<ResourceDesignerAttribute>().FullName);
             resources = Path.Combine(Path.GetDirectoryName(app.Location), "Resources");
             designer.GetMethod("UpdateIdValues")?.Invoke(null, null);
