@@ -69,7 +69,7 @@ namespace LandaDex
         List<BlockModel> blockList;
         /// <summary>
         /// Empty until the first photo; after that it pins block, PID and sub ID until a successful
-        /// or rejected save clears it.
+        /// or rejected save, or a reset, clears it.
         /// </summary>
         string UIDNo = string.Empty;
         WebApiHelperMethod helper = new WebApiHelperMethod();        
@@ -111,38 +111,39 @@ namespace LandaDex
             btnTakePhoto.Click += async (e, v) =>
             {
                 // The UID fields are validated first because block, PID and sub ID are parsed
-                // below; a non-numeric entry still makes Convert throw before the try block.
+                // below; an entry that is not a number or too large makes Convert throw, and the
+                // catch shows it as an error.
                 if (ValidateUIDFields() && filePath.Count < 3)
                 {
-                    int block = Convert.ToInt32(spinnerBlock.SelectedItem.ToString());
-                    int PID = Convert.ToInt32(txtPIDNo.Text);
-                    // An empty sub ID counts as 0 when building the UID.
-                    int subID = 0;
-                    if (!String.IsNullOrEmpty(txtSubIDNo.Text))
-                    {
-                        subID = Convert.ToInt32(txtSubIDNo.Text);
-                    }
-                   
-                    // The first photo fixes the UID; later photos must produce the same UID, or
-                    // the files already named after it would belong to a different property.
-                    if (String.IsNullOrEmpty(UIDNo))
-                    {
-                        UIDNo = HelperMethods.GetUIDNo(block, PID, subID);
-                    }
-                    else
-                    {
-                        if (UIDNo != HelperMethods.GetUIDNo(block, PID, subID))
-                        {
-                            ShowMessage(this, "Error", "Please fill form again pid no cannot be changed after clicking pictures");
-                            return;
-                        }
-                        else
-                            UIDNo = HelperMethods.GetUIDNo(block, PID, subID); ;
-                    }
-                    
-
                     try
                     {
+                        int block = Convert.ToInt32(spinnerBlock.SelectedItem.ToString());
+                        int PID = Convert.ToInt32(txtPIDNo.Text);
+                        // An empty sub ID counts as 0 when building the UID.
+                        int subID = 0;
+                        if (!String.IsNullOrEmpty(txtSubIDNo.Text))
+                        {
+                            subID = Convert.ToInt32(txtSubIDNo.Text);
+                        }
+                   
+                        // The first photo fixes the UID; later photos must produce the same UID, or
+                        // the files already named after it would belong to a different property.
+                        if (String.IsNullOrEmpty(UIDNo))
+                        {
+                            UIDNo = HelperMethods.GetUIDNo(block, PID, subID);
+                        }
+                        else
+                        {
+                            if (UIDNo != HelperMethods.GetUIDNo(block, PID, subID))
+                            {
+                                ShowMessage(this, "Error", "Please fill form again pid no cannot be changed after clicking pictures");
+                                return;
+                            }
+                            else
+                                UIDNo = HelperMethods.GetUIDNo(block, PID, subID); ;
+                        }
+                    
+
                         MediaImplementation media = new MediaImplementation();
                         IMedia media1 = CrossMedia.Current;
 
@@ -186,8 +187,8 @@ namespace LandaDex
                 }
 
             };
-            // The progress dialog is closed only when a non-empty block list loads; otherwise it
-            // stays open.
+            // The progress dialog is closed once the block list request returns, whether or not
+            // it loaded any blocks.
             FlipProgressDialog dialog = ShowProgressDialog(FragmentManager);
             new Thread(new ThreadStart(delegate
             {
@@ -197,10 +198,10 @@ namespace LandaDex
                     .MakeText(this, GetString(Resource.String.text_intro_msg), Solnomex.TastyToastLib.TastyToastLength.Short,
                         Solnomex.TastyToastLib.TastyToastType.Info);
                 });
-                // The block fetch runs inside RunOnUiThread, so the network call blocks the UI
-                // thread, not the worker thread.
+                // The block fetch runs on this worker thread; only the views are set up on the UI
+                // thread.
+                blockList = helper.List<BlockModel>(string.Format("/User/GetTableData?column={0}&table={1}", "*", "tblBlock"));
                 RunOnUiThread(() => {
-                    blockList = helper.List<BlockModel>(string.Format("/User/GetTableData?column={0}&table={1}", "*", "tblBlock"));
                     if (blockList != null && blockList.Count > 0)
                     {
                         spinnerBlock = FindViewById<SearchableSpinner>(Resource.Id.spinner_Block);
@@ -211,8 +212,8 @@ namespace LandaDex
                         arrayBlock = new ArrayAdapter<string>(this, Android.Resource.Layout.SimpleSpinnerItem, blockList.Select(x => x.Block.ToString()).ToList());
                         arrayBlock.SetDropDownViewResource(Android.Resource.Layout.SimpleSpinnerDropDownItem);
                         spinnerBlock.Adapter = arrayBlock;
-                        dialog.Dismiss();
                     }                   
+                    dialog.Dismiss();
                     var toolbarbtn = FindViewById<Android.Widget.Toolbar>(Resource.Id.toptoolbar);
                     toolbarbtn.Title = "Options";
                     toolbarbtn.InflateMenu(Resource.Menu.MainMenu);
@@ -241,11 +242,12 @@ namespace LandaDex
                         }
                         else if (e.Item.TitleFormatted.ToString() == "Reset")
                         {
-                            // Reset clears the fields and photos but leaves UIDNo set, so later
-                            // photos must still match the earlier block, PID and sub ID.
+                            // Reset clears the fields, the photos and UIDNo, so the next photo may
+                            // be for another block, PID and sub ID.
                             ClearFields(FindViewById<ScrollView>(Resource.Id.scrollView)); 
                             filePath = new List<string>();
                             grdImages.RemoveAllViews();
+                            UIDNo = string.Empty;
                             ShowMessage(this, "Notice", "Reset Successfully.");
                         }
                     };
@@ -327,6 +329,8 @@ namespace LandaDex
                         // images.
                         d.Compress(Bitmap.CompressFormat.Jpeg, 40, b);
                         bitmapArr.Add(b.ToArray());
+                        d.Recycle();
+                        b.Dispose();
                     }                    
                     appSurveyModel.Images = bitmapArr;
                     appSurveyModel.PropertyNo = txtPropertyNo.Text;
@@ -450,10 +454,16 @@ namespace LandaDex
             }
             catch (FeatureNotEnabledException)
             {
+                Solnomex.TastyToastLib.TastyToast
+                .MakeText(this, "Please Turn GPS ON.", Solnomex.TastyToastLib.TastyToastLength.Long,
+                    Solnomex.TastyToastLib.TastyToastType.Info);
                 result = false;
             }
             catch (PermissionException)
             {
+                Solnomex.TastyToastLib.TastyToast
+                .MakeText(this, "Please allow location access.", Solnomex.TastyToastLib.TastyToastLength.Long,
+                    Solnomex.TastyToastLib.TastyToastType.Info);
                 result = false;
             }
             catch (Exception)

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net.Sockets;
+using System.Threading;
 using Android.Views;
 using Android.Widget;
 using Newtonsoft.Json.Linq;
@@ -86,6 +88,8 @@ namespace LandaDex.Tests
         {
             OpenForm();
             var before = PhotoFiles();
+            TakePhoto("99999999999");
+            Assert.Equal(("Error", 0), (Device.Messages.Last().Title, Photos));
 
             TakePhoto();
 
@@ -135,7 +139,7 @@ namespace LandaDex.Tests
         }
 
         [Fact]
-        public void ResetClearsFieldsAndPhotosButKeepsTheUid()
+        public void ResetClearsFieldsPhotosAndTheUid()
         {
             OpenForm();
             TakePhoto();
@@ -148,8 +152,7 @@ namespace LandaDex.Tests
             Assert.Equal(0, Photos);
 
             TakePhoto("999");
-            Assert.Equal(PinnedMessage, LastMessage);
-            Assert.Equal(0, Photos);
+            Assert.Equal(1, Photos);
         }
 
         [Fact]
@@ -189,7 +192,6 @@ namespace LandaDex.Tests
         public void PhotoNeedsPidThenPropertyThenABlock()
         {
             OpenForm(() => Api.Stop());
-            Assert.True(Device.ProgressDialogs.Single().IsShowing);
 
             Device.Tap("btnTakePhoto");
             Assert.Equal("PID is required.", Error("txtLayoutPID"));
@@ -205,6 +207,24 @@ namespace LandaDex.Tests
             Assert.Null(Error("txtLayoutPropertyNo"));
             Assert.Equal("Block is Required.", LastToast);
             Assert.Equal(0, Photos);
+        }
+
+        [Fact]
+        public void BlocksLoadWhileTheScreenKeepsRunning()
+        {
+            LogIn();
+            Until(() => Screen == nameof(DashboardActivity));
+            Api.Stop();
+            var silent = TcpListener.Create(5080);
+            silent.Start();
+            using (new Timer(_ => silent.Stop(), null, 3000, Timeout.Infinite))
+            {
+                Device.Tap("cardViewSubmit");
+                var pumping = System.Diagnostics.Stopwatch.StartNew();
+                Device.Wait(500);
+                Assert.InRange(pumping.ElapsedMilliseconds, 0, 2000);
+                Until(Loaded);
+            }
         }
 
         [Fact]

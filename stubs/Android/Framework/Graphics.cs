@@ -22,6 +22,11 @@ namespace Android.Graphics
             return true;
         }
 
+        public void Recycle()
+        {
+            Pixels.Dispose();
+        }
+
         public enum CompressFormat
         {
             Jpeg,
