@@ -29,9 +29,9 @@ namespace ElmeVan.TTFancyGifDialogLib {
 		{
 			// Copied to a local so a concurrent unsubscribe between the null check and the call
 			// cannot cause a null invocation.
-			System.EventHandler areturn = Handler;
-			if (areturn != null)
-				areturn (sender, new EventArgs());
+			System.EventHandler cb = Handler;
+			if (cb != null)
+				cb (sender, new EventArgs());
 		}
 
 		/// <summary>
