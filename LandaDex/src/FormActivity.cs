@@ -78,7 +78,7 @@ namespace LandaDex
             base.OnCreate(savedInstanceState);
             // Essentials must be initialised with this activity before any Geolocation call made
             // from CheckLocation.
-            Xamarin.Essentials.Platform.Init((Android.App.Activity)this, savedInstanceState);
+            Xamarin.Essentials.Platform.Init(this, savedInstanceState);
             SetContentView(Resource.Layout.FormMain);
             var toolbar = FindViewById<Android.Support.V7.Widget.Toolbar>(Resource.Id.app_bar);
             if (toolbar != null)
@@ -140,16 +140,13 @@ namespace LandaDex
                                 return;
                             }
                             else
-                                UIDNo = HelperMethods.GetUIDNo(block, PID, subID); ;
+                                UIDNo = HelperMethods.GetUIDNo(block, PID, subID);
                         }
                     
 
-                        MediaImplementation media = new MediaImplementation();
-                        IMedia media1 = CrossMedia.Current;
-
                         // The file name is the UID plus a UTC file time, so photos for the same
                         // UID stay distinct and sort by capture time.
-                        MediaFile file = await media1.TakePhotoAsync(new StoreCameraMediaOptions()
+                        MediaFile file = await CrossMedia.Current.TakePhotoAsync(new StoreCameraMediaOptions()
                         {
                             Directory = "AppSurvey",
                             AllowCropping = true,
@@ -162,7 +159,6 @@ namespace LandaDex
                         if (file == null)
                             return;
 
-                        var filepath = file.Path;
                         var d = BitmapFactory.DecodeFile(file.Path);
                         filePath.Add(file.Path);
                         ImageView imageView = new ImageView(this);
@@ -205,7 +201,6 @@ namespace LandaDex
                     if (blockList != null && blockList.Count > 0)
                     {
                         spinnerBlock = FindViewById<SearchableSpinner>(Resource.Id.spinner_Block);
-                        var baseActivity = new BaseActivity();
                         
                         // Spinner items are block numbers as text; SaveData and the photo handler
                         // parse them back to int to find the matching block.
@@ -226,7 +221,7 @@ namespace LandaDex
                             PositiveClick posClick = new PositiveClick(PopupActions.Confirm.ToString(), 0, this);
                             NegativeClick negClick = new NegativeClick(this);
                             // The dialog is built here with no Show call in this handler.
-                            TTFancyGifDialog gifDialog = new TTFancyGifDialog.Builder(this)
+                            new TTFancyGifDialog.Builder(this)
                             .SetTitle(GetString(Resource.String.text_submit))
                             .SetMessage("Are you sure you want to Submit.")
                             .SetPositiveBtnText("Ok")
@@ -255,8 +250,6 @@ namespace LandaDex
                     if (menu_back != null)
                     {
                         var menu_item = menu_back.FindItem(Resource.Id.menu_back);
-                        var menu_settings = menu_back.FindItem(Resource.Id.menu_Settings);
-                        var menu_info = menu_back.FindItem(Resource.Id.menu_info);                        
                         var relativeLayout_back = LayoutInflater.Inflate(Resource.Layout.layout_back, null);
                         menu_item.SetActionView(relativeLayout_back);
                         ImageView btn_back = relativeLayout_back.FindViewById<ImageView>(Resource.Id.btn_back);
