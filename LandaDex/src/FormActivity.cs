@@ -65,7 +65,7 @@ namespace LandaDex
         /// Paths of photos taken for the current UID; the count caps captures at three and must be
         /// non-zero to submit.
         /// </summary>
-        List<string> filePath;
+        List<string> filePaths;
         List<BlockModel> blockList;
         /// <summary>
         /// Empty until the first photo; after that it pins block, PID and sub ID until a successful
@@ -107,13 +107,13 @@ namespace LandaDex
             CrossCurrentActivity.Current.Init(this, savedInstanceState);
             ImageButton btnTakePhoto = FindViewById<ImageButton>(Resource.Id.btnTakePhoto);
             grdImages = FindViewById<GridLayout>(Resource.Id.gridLayoutImages );
-            filePath = new List<string>();
-            btnTakePhoto.Click += async (e, v) =>
+            filePaths = new List<string>();
+            btnTakePhoto.Click += async (sender, e) =>
             {
                 // The UID fields are validated first because block, PID and sub ID are parsed
                 // below; an entry that is not a number or too large makes Convert throw, and the
                 // catch shows it as an error.
-                if (ValidateUIDFields() && filePath.Count < 3)
+                if (ValidateUIDFields() && filePaths.Count < 3)
                 {
                     try
                     {
@@ -159,10 +159,10 @@ namespace LandaDex
                         if (file == null)
                             return;
 
-                        var d = BitmapFactory.DecodeFile(file.Path);
-                        filePath.Add(file.Path);
+                        var bitmap = BitmapFactory.DecodeFile(file.Path);
+                        filePaths.Add(file.Path);
                         ImageView imageView = new ImageView(this);
-                        imageView.SetImageBitmap(d);
+                        imageView.SetImageBitmap(bitmap);
                         imageView.SetMaxHeight(100);
                         imageView.SetMaxWidth(100);
                         // The 400x400 layout params set the actual thumbnail size in the grid.
@@ -209,10 +209,10 @@ namespace LandaDex
                         spinnerBlock.Adapter = arrayBlock;
                     }                   
                     dialog.Dismiss();
-                    var toolbarbtn = FindViewById<Android.Widget.Toolbar>(Resource.Id.toptoolbar);
-                    toolbarbtn.Title = "Options";
-                    toolbarbtn.InflateMenu(Resource.Menu.MainMenu);
-                    toolbarbtn.MenuItemClick += (object sender, Android.Widget.Toolbar.MenuItemClickEventArgs e) => {
+                    var topToolbar = FindViewById<Android.Widget.Toolbar>(Resource.Id.toptoolbar);
+                    topToolbar.Title = "Options";
+                    topToolbar.InflateMenu(Resource.Menu.MainMenu);
+                    topToolbar.MenuItemClick += (object sender, Android.Widget.Toolbar.MenuItemClickEventArgs e) => {
 
                         // Menu items are matched by their displayed title text, so renaming "Save"
                         // or "Reset" in the menu resource disables that action.
@@ -240,20 +240,20 @@ namespace LandaDex
                             // Reset clears the fields, the photos and UIDNo, so the next photo may
                             // be for another block, PID and sub ID.
                             ClearFields(FindViewById<ScrollView>(Resource.Id.scrollView)); 
-                            filePath = new List<string>();
+                            filePaths = new List<string>();
                             grdImages.RemoveAllViews();
                             UIDNo = string.Empty;
                             ShowMessage(this, "Notice", "Reset Successfully.");
                         }
                     };
-                    var menu_back = toolbarbtn.Menu;
-                    if (menu_back != null)
+                    var menu = topToolbar.Menu;
+                    if (menu != null)
                     {
-                        var menu_item = menu_back.FindItem(Resource.Id.menu_back);
+                        var menuItem_back = menu.FindItem(Resource.Id.menu_back);
                         var relativeLayout_back = LayoutInflater.Inflate(Resource.Layout.layout_back, null);
-                        menu_item.SetActionView(relativeLayout_back);
+                        menuItem_back.SetActionView(relativeLayout_back);
                         ImageView btn_back = relativeLayout_back.FindViewById<ImageView>(Resource.Id.btn_back);
-                        btn_back.Click += (e, v) =>
+                        btn_back.Click += (sender, e) =>
                         {
                             Finish();
                             StartActivity(typeof(DashboardActivity));
@@ -262,7 +262,7 @@ namespace LandaDex
                         // it is highlighted.
                         new Handler(Looper.MainLooper).PostDelayed(() =>
                         {
-                            ShowIntro(menu_item.ActionView, INTRO_CARD, "Click for Going back to dashboard ,Next Button for Save and Last for reset the form.", 100);
+                            ShowIntro(menuItem_back.ActionView, INTRO_CARD, "Click for Going back to dashboard ,Next Button for Save and Last for reset the form.", 100);
                         }, 1200);
                     }
                 });
@@ -302,11 +302,11 @@ namespace LandaDex
                         Remarks = txtStatusRemarks.Text                        
                     };
                     List<byte[]> bitmapArr = new List<byte[]>();
-                    foreach (var pathOfImage in filePath)
+                    foreach (var pathOfImage in filePaths)
                     {
                         BitmapFactory.Options options = new BitmapFactory.Options();
                         options.InJustDecodeBounds = true;
-                        var d = BitmapFactory.DecodeFile(pathOfImage, options);
+                        var bitmap = BitmapFactory.DecodeFile(pathOfImage, options);
                         int width = options.OutWidth;
                         int height = options.OutHeight;
                         // Sample factor for decoding near 500 px. For example, 3000x2000 gives
@@ -316,14 +316,14 @@ namespace LandaDex
                         options.InJustDecodeBounds = false;
                         options.InSampleSize = scale;
                         options.InPurgeable = true;
-                        d = BitmapFactory.DecodeFile(pathOfImage, options);
-                        var b = new System.IO.MemoryStream();
+                        bitmap = BitmapFactory.DecodeFile(pathOfImage, options);
+                        var stream = new System.IO.MemoryStream();
                         // Photos are recompressed to JPEG quality 40 so each entry carries smaller
                         // images.
-                        d.Compress(Bitmap.CompressFormat.Jpeg, 40, b);
-                        bitmapArr.Add(b.ToArray());
-                        d.Recycle();
-                        b.Dispose();
+                        bitmap.Compress(Bitmap.CompressFormat.Jpeg, 40, stream);
+                        bitmapArr.Add(stream.ToArray());
+                        bitmap.Recycle();
+                        stream.Dispose();
                     }                    
                     appSurveyModel.Images = bitmapArr;
                     appSurveyModel.PropertyNo = txtPropertyNo.Text;
@@ -346,7 +346,7 @@ namespace LandaDex
                         {
                             ShowMessage(this, "Success", response.Message);
                             ClearFields(FindViewById<ScrollView>(Resource.Id.scrollView));
-                            filePath = new List<string>();
+                            filePaths = new List<string>();
                             grdImages.RemoveAllViews();
                             this.UIDNo = string.Empty;
                         }
@@ -356,7 +356,7 @@ namespace LandaDex
                             // same as success.
                             ShowMessage(this, "Error", response.Message);
                             ClearFields(FindViewById<ScrollView>(Resource.Id.scrollView));
-                            filePath = new List<string>();
+                            filePaths = new List<string>();
                             grdImages.RemoveAllViews();
                             this.UIDNo = string.Empty;
                         }
@@ -400,7 +400,7 @@ namespace LandaDex
         /// </summary>
         public bool ValidateAppSurveyForm()
         {
-            if (filePath.Count == 0)
+            if (filePaths.Count == 0)
             {
                 Solnomex.TastyToastLib.TastyToast
                 .MakeText(this, "Please click pictures.", Solnomex.TastyToastLib.TastyToastLength.Long,
