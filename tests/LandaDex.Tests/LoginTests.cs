@@ -73,7 +73,7 @@ namespace LandaDex.Tests
 
             Device.Tap(card);
 
-            Until(() => Screen == screen);
+            Until(() => Screen == screen && Device.ProgressDialogs.All(d => !d.IsShowing));
         }
     }
 }
